@@ -1,0 +1,43 @@
+using System.Collections;
+
+using WmsXml.Xml;
+
+namespace capabilities_1_3_0.wms {
+	public partial class capabilities_1_3_02 : WmsXml.Xml.TypeBase {
+		/// <summary>
+		/// A strongly-typed class for element Post.
+		/// </summary>
+		public partial class MemberElement_Post : IEnumerable {
+			WmsXml.Xml.TypeBase hm;
+			WmsXml.TypeInfo.MemberInfo hn;
+
+			/// <summary>
+			/// Keeps the owner and member info; every access below goes back to the owner's live
+			/// XML.
+			/// </summary>
+			public MemberElement_Post(WmsXml.Xml.TypeBase owner, WmsXml.TypeInfo.MemberInfo info) {
+				hm = owner;
+				hn = info;
+			}
+
+			public PostType this[int i] {
+				get {
+					return At(i);
+				}
+			}
+
+			/// <summary>
+			/// Index counts only Post elements of the owner, in document order.
+			/// </summary>
+			public PostType At(int index) {
+				return new PostType(hm.GetElementAt(hn, index));
+			}
+
+			public PostType First {
+				get {
+					return new PostType(hm.GetElementFirst(hn));
+				}
+			}
+		}
+	}
+}

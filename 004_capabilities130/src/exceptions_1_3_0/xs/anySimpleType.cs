@@ -1,0 +1,31 @@
+using System.Xml;
+using WmsXml;
+using WmsXml.Xml;
+using WmsXml.Xml.Meta;
+using exceptions_1_3_0.xs;
+
+namespace exceptions_1_3_0.xs
+{
+	///<summary>Simple type &lt;anySimpleType&gt;</summary>
+	public class anySimpleType: TypeBase
+	{
+		
+		/// <summary>
+		/// Only passes the node to TypeBase. This type adds no members of its own.
+		/// </summary>
+		public anySimpleType(XmlNode init): base(init)
+		{
+		}
+		
+		///<summary>Meta-data for this type</summary>
+		public static new SimpleType StaticInfo
+		{
+			get
+			{
+				// Builds a new metadata wrapper on each access from the shared type table.
+				return new SimpleType(exceptions_1_3_0_TypeInfo.binder.Types[exceptions_1_3_0_TypeInfo._wmsxml_ti_xs_wmsxml_anySimpleType]);
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,29 @@
+using System.Xml;
+using WmsXml;
+using WmsXml.Xml;
+using WmsXml.Xml.Meta;
+using exceptions_1_3_0.xs;
+
+namespace exceptions_1_3_0.xs
+{
+	///<summary>Simple type &lt;short&gt;</summary>
+	public class short2: TypeBase
+	{
+		
+		public short2(XmlNode init): base(init)
+		{
+		}
+		
+		///<summary>Meta-data for this type</summary>
+		public static new SimpleType StaticInfo
+		{
+			get
+			{
+				// The class is named short2 to avoid the C# keyword short, while the type is
+				// xs:short.
+				return new SimpleType(exceptions_1_3_0_TypeInfo.binder.Types[exceptions_1_3_0_TypeInfo._wmsxml_ti_xs_wmsxml_short2]);
+			}
+		}
+		
+	}
+}
