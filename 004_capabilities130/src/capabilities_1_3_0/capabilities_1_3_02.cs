@@ -157,7 +157,7 @@ namespace capabilities_1_3_0
 				public System.Collections.IEnumerator GetEnumerator() {
 					// The element list is taken from this.owner.Node at this moment. Removing
 					// elements during enumeration changes the tree while it is being walked.
-					return new StyleURLType.bl( WmsXml.Xml.XmlTreeOperations.GetElements( this.owner.Node, this.info ).GetEnumerator() );
+					return new StyleURLType.Enumerator( WmsXml.Xml.XmlTreeOperations.GetElements( this.owner.Node, this.info ).GetEnumerator() );
 				}
 				/// <summary>
 				/// Metadata about element.</summary>
@@ -236,9 +236,9 @@ namespace capabilities_1_3_0
 				/// Gets the enumerator over values of the enumerable instance.</summary>
 				public System.Collections.IEnumerator GetEnumerator() {
 					// The enumerator wraps the node enumerator in
-					// capabilities_1_3_0.xs.stringType.br, so the items it yields match the type
+					// capabilities_1_3_0.xs.stringType.Enumerator, so the items it yields match the type
 					// returned by At.
-					return new capabilities_1_3_0.xs.stringType.br( WmsXml.Xml.XmlTreeOperations.GetElements( this.owner.Node, this.info ).GetEnumerator() );
+					return new capabilities_1_3_0.xs.stringType.Enumerator( WmsXml.Xml.XmlTreeOperations.GetElements( this.owner.Node, this.info ).GetEnumerator() );
 				}
 				/// <summary>
 				/// Metadata about element.</summary>
@@ -316,9 +316,9 @@ namespace capabilities_1_3_0
 				/// <summary>
 				/// Gets the enumerator over values of the enumerable instance.</summary>
 				public System.Collections.IEnumerator GetEnumerator() {
-					// Items are wrapped by WMS_CapabilitiesType.bn over the elements present when
+					// Items are wrapped by WMS_CapabilitiesType.Enumerator over the elements present when
 					// enumeration starts.
-					return new WMS_CapabilitiesType.bn( WmsXml.Xml.XmlTreeOperations.GetElements( this.owner.Node, this.info ).GetEnumerator() );
+					return new WMS_CapabilitiesType.Enumerator( WmsXml.Xml.XmlTreeOperations.GetElements( this.owner.Node, this.info ).GetEnumerator() );
 				}
 				/// <summary>
 				/// Metadata about element.</summary>

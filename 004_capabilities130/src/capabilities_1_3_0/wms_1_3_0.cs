@@ -205,7 +205,7 @@ namespace capabilities_1_3_0
     		public System.Collections.IEnumerator GetEnumerator(){
     			// Enumeration yields online-resource wrappers built lazily from the current child
     			// nodes.
-    			return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
+    			return new OnlineResourceType.be(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info{
@@ -399,7 +399,7 @@ namespace capabilities_1_3_0
 		    		}
 		    		public System.Collections.IEnumerator GetEnumerator(){
 		    			// Lazily wraps each Capability node during enumeration.
-		    			return new CapabilityType.Enumerator(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
+		    			return new CapabilityType.ah(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 					}
 
 					public WmsXml.Xml.Meta.Element Info{
@@ -468,7 +468,7 @@ namespace capabilities_1_3_0
 		    		}
 		    		public System.Collections.IEnumerator GetEnumerator(){
 		    			// Lazily wraps each Service node during enumeration.
-		    			return new ServiceType.Enumerator(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
+		    			return new ServiceType.bi(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 					}
 
 					public WmsXml.Xml.Meta.Element Info{

@@ -130,7 +130,7 @@ namespace capabilities_1_3_0.wms
 			{
 				// The raw node enumerator is wrapped so that each item comes out typed as
 				// stringType instead of as a bare XmlNode.
-				return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
 			}
 			public Element Info
 			{
@@ -280,7 +280,7 @@ namespace capabilities_1_3_0.wms
 			}
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new LogoURLType.ba(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
+				return new LogoURLType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
 			}
 			public Element Info
 			{

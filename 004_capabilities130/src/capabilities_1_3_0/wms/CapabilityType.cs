@@ -109,7 +109,7 @@ namespace capabilities_1_3_0.wms {
 			public System.Collections.IEnumerator GetEnumerator() {
 				// Enumeration reads the owner's current child elements, so appending or removing
 				// during a foreach may alter what the enumerator sees.
-				return new RequestType.bh(XmlTreeOperations.GetElements(ownerType.Node,memberInfo).GetEnumerator());
+				return new RequestType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node,memberInfo).GetEnumerator());
 			}
 			public Element Info { get {
 				return new Element(memberInfo);
@@ -163,7 +163,7 @@ namespace capabilities_1_3_0.wms {
 			public System.Collections.IEnumerator GetEnumerator() {
 				// Same pattern as Request: the enumerator wraps each matching child as an
 				// ExceptionType.
-				return new ExceptionType.ap(XmlTreeOperations.GetElements(ownerType.Node,memberInfo).GetEnumerator());
+				return new ExceptionType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node,memberInfo).GetEnumerator());
 			}
 			public Element Info { get {
 				return new Element(memberInfo);
@@ -217,7 +217,7 @@ namespace capabilities_1_3_0.wms {
 			public System.Collections.IEnumerator GetEnumerator() {
 				// Same pattern as Request: the enumerator wraps each matching child as a
 				// LayerType.
-				return new LayerType.ay(XmlTreeOperations.GetElements(ownerType.Node,memberInfo).GetEnumerator());
+				return new LayerType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node,memberInfo).GetEnumerator());
 			}
 			public Element Info { get {
 				return new Element(memberInfo);

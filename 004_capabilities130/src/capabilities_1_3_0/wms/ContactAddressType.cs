@@ -132,7 +132,7 @@ namespace capabilities_1_3_0.wms
 			{
 				// The enumerator walks the owner's current node, so adding or removing elements of
 				// this kind while enumerating may fail or skip items.
-				return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
 			}
 
 			/// <summary>
@@ -184,7 +184,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
 			}
 
 			public Element Info { get { return new Element(memberInfo); } }
@@ -232,7 +232,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
 			}
 
 			public Element Info { get { return new Element(memberInfo); } }
@@ -280,7 +280,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
 			}
 
 			public Element Info { get { return new Element(memberInfo); } }
@@ -328,7 +328,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
 			}
 
 			public Element Info { get { return new Element(memberInfo); } }
@@ -376,7 +376,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(ownerType.Node, memberInfo).GetEnumerator());
 			}
 
 			public Element Info { get { return new Element(memberInfo); } }

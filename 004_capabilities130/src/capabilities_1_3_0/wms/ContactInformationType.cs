@@ -144,7 +144,7 @@ namespace capabilities_1_3_0.wms {
                     // The enumerator reads the parent's children at the time GetEnumerator is
                     // called; adding or removing children while it is in use can change or break
                     // what it yields.
-                    return new ContactAddressType.Enumerator(
+                    return new ContactAddressType.ai(
                       XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()
                     );
                 }

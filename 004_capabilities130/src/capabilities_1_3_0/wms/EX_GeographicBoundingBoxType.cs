@@ -303,7 +303,7 @@ public class EX_GeographicBoundingBoxType : WmsXml.Xml.TypeBase
 		
 		public System.Collections.IEnumerator GetEnumerator()
 		{
-			return new capabilities_1_3_0.wms.latitudeTypeType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+			return new capabilities_1_3_0.wms.latitudeTypeType._latitudeTypeType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
 		}
 
 		public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(this.info); } }
@@ -369,7 +369,7 @@ public class EX_GeographicBoundingBoxType : WmsXml.Xml.TypeBase
 		
 		public System.Collections.IEnumerator GetEnumerator()
 		{
-			return new capabilities_1_3_0.wms.latitudeTypeType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+			return new capabilities_1_3_0.wms.latitudeTypeType._latitudeTypeType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
 		}
 
 		public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(this.info); } }

@@ -161,7 +161,7 @@ namespace capabilities_1_3_0.wms
 			/// </summary>
 			public IEnumerator GetEnumerator()
 			{
-				return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new OnlineResourceType.be(XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 
 			/// <summary>

@@ -456,7 +456,7 @@ namespace capabilities_1_3_0.wms
 			{
 				// The inner enumerator walks the child nodes. The br wrapper turns each node into
 				// a stringType.
-				return new global::capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -548,7 +548,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -640,7 +640,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -732,7 +732,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.KeywordListType.av(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.KeywordListType._KeywordListType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -823,7 +823,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -915,7 +915,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.EX_GeographicBoundingBoxType.ao(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.EX_GeographicBoundingBoxType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1094,7 +1094,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.DimensionType.an(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.DimensionType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1182,7 +1182,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.AttributionType.ad(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.AttributionType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1270,7 +1270,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.AuthorityURLType.ae(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.AuthorityURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1358,7 +1358,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.IdentifierType.au(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.IdentifierType._IdentifierType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1446,7 +1446,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.MetadataURLType.bc(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.MetadataURLType.NodeEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1534,7 +1534,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.DataURLType.al(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.DataURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1622,7 +1622,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.FeatureListURLType.aq(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.FeatureListURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1802,7 +1802,7 @@ namespace capabilities_1_3_0.wms
 			public System.Collections.IEnumerator GetEnumerator()
 			{
 				// Both scale accessors use the same bp enumerator from doubleType.
-				return new global::capabilities_1_3_0.xs.doubleType.bp(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.xs.doubleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1894,7 +1894,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.xs.doubleType.bp(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.xs.doubleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -2028,7 +2028,7 @@ namespace capabilities_1_3_0.wms
 		{
 			get
 			{
-				return new global::WmsXml.Xml.Meta.ComplexType(global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Types[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_ti_wms_wmsxml_LayerType]);
+				return new global::WmsXml.Xml.Meta.ComplexType(global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Types[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_ti_wms_wmsxml_LayerType]);
 			}
 		}
 		/// <summary>
@@ -2042,34 +2042,34 @@ namespace capabilities_1_3_0.wms
 			// Each index constant selects the member entry for the matching schema item. Pairing
 			// an accessor with the wrong constant would make it read or write a different
 			// attribute or element without any error.
-			queryable = new MemberAttribute_queryable(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_queryable]);
-			cascaded = new MemberAttribute_cascaded(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_cascaded]);
-			opaque = new MemberAttribute_opaque(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_opaque]);
-			noSubsets = new MemberAttribute_noSubsets(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_noSubsets]);
-			fixedWidth = new MemberAttribute_fixedWidth(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_fixedWidth]);
-			fixedHeight = new MemberAttribute_fixedHeight(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_fixedHeight]);
+			queryable = new MemberAttribute_queryable(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_queryable]);
+			cascaded = new MemberAttribute_cascaded(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_cascaded]);
+			opaque = new MemberAttribute_opaque(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_opaque]);
+			noSubsets = new MemberAttribute_noSubsets(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_noSubsets]);
+			fixedWidth = new MemberAttribute_fixedWidth(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_fixedWidth]);
+			fixedHeight = new MemberAttribute_fixedHeight(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_fixedHeight]);
 			// Element accessors follow the schema sequence order from Name through Layer. Keeping
 			// this order makes the list easy to compare with the schema fragment above.
-			Name = new MemberElement_Name(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Name]);
-			Title = new MemberElement_Title(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Title]);
+			Name = new MemberElement_Name(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Name]);
+			Title = new MemberElement_Title(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Title]);
 			// The Abstract element of the schema is exposed here under the name Abstract2, and its
 			// member entry uses the same name.
-			Abstract2 = new MemberElement_Abstract2(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Abstract2]);
-			KeywordList = new MemberElement_KeywordList(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_KeywordList]);
-			CRS = new MemberElement_CRS(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_CRS]);
-			EX_GeographicBoundingBox = new MemberElement_EX_GeographicBoundingBox(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_EX_GeographicBoundingBox]);
-			BoundingBox = new MemberElement_BoundingBox(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_BoundingBox]);
-			Dimension = new MemberElement_Dimension(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Dimension]);
-			Attribution = new MemberElement_Attribution(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Attribution]);
-			AuthorityURL = new MemberElement_AuthorityURL(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_AuthorityURL]);
-			Identifier = new MemberElement_Identifier(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Identifier]);
-			MetadataURL = new MemberElement_MetadataURL(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_MetadataURL]);
-			DataURL = new MemberElement_DataURL(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_DataURL]);
-			FeatureListURL = new MemberElement_FeatureListURL(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_FeatureListURL]);
-			Style = new MemberElement_Style(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Style]);
-			MinScaleDenominator = new MemberElement_MinScaleDenominator(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_MinScaleDenominator]);
-			MaxScaleDenominator = new MemberElement_MaxScaleDenominator(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_MaxScaleDenominator]);
-			Layer = new MemberElement_Layer(this, global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.wms.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Layer]);
+			Abstract2 = new MemberElement_Abstract2(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Abstract2]);
+			KeywordList = new MemberElement_KeywordList(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_KeywordList]);
+			CRS = new MemberElement_CRS(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_CRS]);
+			EX_GeographicBoundingBox = new MemberElement_EX_GeographicBoundingBox(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_EX_GeographicBoundingBox]);
+			BoundingBox = new MemberElement_BoundingBox(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_BoundingBox]);
+			Dimension = new MemberElement_Dimension(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Dimension]);
+			Attribution = new MemberElement_Attribution(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Attribution]);
+			AuthorityURL = new MemberElement_AuthorityURL(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_AuthorityURL]);
+			Identifier = new MemberElement_Identifier(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Identifier]);
+			MetadataURL = new MemberElement_MetadataURL(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_MetadataURL]);
+			DataURL = new MemberElement_DataURL(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_DataURL]);
+			FeatureListURL = new MemberElement_FeatureListURL(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_FeatureListURL]);
+			Style = new MemberElement_Style(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Style]);
+			MinScaleDenominator = new MemberElement_MinScaleDenominator(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_MinScaleDenominator]);
+			MaxScaleDenominator = new MemberElement_MaxScaleDenominator(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_MaxScaleDenominator]);
+			Layer = new MemberElement_Layer(this, global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo.binder.Members[global::capabilities_1_3_0.capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_LayerType_wmsxml_Layer]);
 		}
 
 		/// <summary>

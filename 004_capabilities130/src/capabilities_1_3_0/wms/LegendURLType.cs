@@ -192,7 +192,7 @@ namespace capabilities_1_3_0.wms
             {
                 // Walks the OnlineResource children of the owner's node as it is when this is
                 // called, yielding a new OnlineResourceType wrapper for each one.
-                return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(owner.Node, memberInfo).GetEnumerator());
+                return new OnlineResourceType.be(XmlTreeOperations.GetElements(owner.Node, memberInfo).GetEnumerator());
             }
             public Element Info { get { return new Element(memberInfo); } }
         }

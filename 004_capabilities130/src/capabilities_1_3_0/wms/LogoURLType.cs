@@ -212,7 +212,7 @@ public class LogoURLType : WmsXml.Xml.TypeBase
         {
             // The enumerator wraps each XML node as a stringType while the loop runs, so the
             // caller gets typed items and not raw nodes.
-            return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(m_owner.Node, m_info).GetEnumerator());
+            return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(m_owner.Node, m_info).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info 

@@ -120,7 +120,7 @@ namespace capabilities_1_3_0.wms {
             /// Changing the tree while enumerating is not guarded here.
             /// </summary>
             public IEnumerator GetEnumerator() {
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             /// <summary>
             /// Info returns a new metadata wrapper on each read, built from the same MemberInfo
@@ -157,7 +157,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -195,7 +195,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new ContactInformationType.aj(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new ContactInformationType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -228,7 +228,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -261,7 +261,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new KeywordListType.av(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new KeywordListType._KeywordListType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -298,7 +298,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new capabilities_1_3_0.xs.positiveIntegerType.bq(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.positiveIntegerType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -332,7 +332,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new capabilities_1_3_0.xs.positiveIntegerType.bq(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.positiveIntegerType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -362,7 +362,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new capabilities_1_3_0.xs.positiveIntegerType.bq(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.positiveIntegerType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -395,7 +395,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new NameType.bd(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new NameType.NodeEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -462,7 +462,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }

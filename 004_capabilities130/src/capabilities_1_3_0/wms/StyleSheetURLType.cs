@@ -144,7 +144,7 @@ namespace capabilities_1_3_0.wms
 			/// </summary>
 			public IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br (XmlTreeOperations.GetElements(owner.Node,info).GetEnumerator()) ;
+				return new capabilities_1_3_0.xs.stringType.Enumerator (XmlTreeOperations.GetElements(owner.Node,info).GetEnumerator()) ;
 			}
 
 			public WmsXml.Xml.Meta.Element Info

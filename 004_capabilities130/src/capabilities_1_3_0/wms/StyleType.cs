@@ -180,7 +180,7 @@ namespace capabilities_1_3_0.wms
 			/// </summary>
 			public IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(
+				return new capabilities_1_3_0.xs.stringType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()
 					);
 			}
@@ -258,7 +258,7 @@ namespace capabilities_1_3_0.wms
 
 			public IEnumerator GetEnumerator()
 			{
-				return new LegendURLType.az(
+				return new LegendURLType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()
 					);
 			}
@@ -333,7 +333,7 @@ namespace capabilities_1_3_0.wms
 
 			public IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(
+				return new capabilities_1_3_0.xs.stringType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()
 					);
 			}
@@ -481,7 +481,7 @@ namespace capabilities_1_3_0.wms
 
 			public IEnumerator GetEnumerator()
 			{
-				return new StyleURLType.bl(
+				return new StyleURLType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()
 					);
 			}
@@ -556,7 +556,7 @@ namespace capabilities_1_3_0.wms
 
 			public IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(
+				return new capabilities_1_3_0.xs.stringType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()
 					);
 			}

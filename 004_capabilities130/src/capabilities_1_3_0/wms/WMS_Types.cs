@@ -1,3 +1,4 @@
+using WmsXml.Xml;
 namespace capabilities_1_3_0.wms {
     /// <summary>
     /// Typed view over one capabilities XML node; it holds no data of its own, so every read and
@@ -111,7 +112,7 @@ namespace capabilities_1_3_0.wms {
             public int Count { get { return this.owner.CountElement(this.info); } }
             public void Remove() { this.owner.RemoveElement(this.info); }
             public void RemoveAt(int index) { this.owner.RemoveElementAt(this.info, index); }
-            public System.Collections.IEnumerator GetEnumerator() { return new OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator()); }
+            public System.Collections.IEnumerator GetEnumerator() { return new OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator()); }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(this.info); } }
 
             private WmsXml.Xml.TypeBase owner; private WmsXml.TypeInfo.MemberInfo info;

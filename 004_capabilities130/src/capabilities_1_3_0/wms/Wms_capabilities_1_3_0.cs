@@ -1,6 +1,5 @@
 using System;
 using capabilities_1_3_0.xs;
-using capabilities_1_3_0.xlink;
 using capabilities_1_3_0.wms;
 using System.Collections;
 using System.Xml;
@@ -86,7 +85,7 @@ namespace capabilities_1_3_0.wms {
 			/// <summary>
 			/// Enumeration walks the live child elements and wraps each node as it is reached.
 			/// </summary>
-			public IEnumerator GetEnumerator() { return new capabilities_1_3_0.xs.stringType.NodeEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator()); }
+			public IEnumerator GetEnumerator() { return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator()); }
 
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(_info); } }
 
@@ -110,7 +109,7 @@ namespace capabilities_1_3_0.wms {
 			public int Count { get { return _owner.CountElement(_info); } }
 			public void Remove() { _owner.RemoveElement(_info); }
 			public void RemoveAt(int index) { _owner.RemoveElementAt(_info, index); }
-			public IEnumerator GetEnumerator() { return new OnlineResourceType.NodeEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator()); }
+			public IEnumerator GetEnumerator() { return new OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator()); }
 
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(_info); } }
 

@@ -162,7 +162,7 @@ namespace capabilities_1_3_0.wms {
             /// while iterating, which fits the declared IEnumerable contract.
             /// </summary>
             public IEnumerator GetEnumerator() {
-                return new OperationType.bf(XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new OperationType.Enumerator(XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             public Element Info {
@@ -235,7 +235,7 @@ namespace capabilities_1_3_0.wms {
             }
             
             public IEnumerator GetEnumerator() {
-                return new OperationType.bf(XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new OperationType.Enumerator(XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             public Element Info {
@@ -308,7 +308,7 @@ namespace capabilities_1_3_0.wms {
             }
             
             public IEnumerator GetEnumerator() {
-                return new OperationType.bf(XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new OperationType.Enumerator(XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             public Element Info {

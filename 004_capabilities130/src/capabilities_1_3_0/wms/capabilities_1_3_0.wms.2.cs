@@ -15,7 +15,7 @@ namespace capabilities_1_3_0.wms
         public partial class MemberElement_EX_GeographicBoundingBox : IEnumerable
         {
             /// <summary>
-            /// Exists and Count here read through fq and fr, which play the same roles as Owner and
+            /// Exists and Count here read through parent and member, which play the same roles as Owner and
             /// _member in the sibling wrappers.
             /// </summary>
             public bool Exists
@@ -30,32 +30,32 @@ namespace capabilities_1_3_0.wms
             {
                 get
                 {
-                    return fq.CountElement(fr);
+                    return parent.CountElement(member);
                 }
             }
             
             public void Remove()
             {
-                fq.RemoveElement(fr);
+                parent.RemoveElement(member);
             }
             
             public void RemoveAt(int index)
             {
-                fq.RemoveElementAt(fr, index);
+                parent.RemoveElementAt(member, index);
             }
             
             public IEnumerator GetEnumerator()
             {
-                // Enumeration uses the nested ao wrapper of EX_GeographicBoundingBoxType to turn
+                // Enumeration uses the nested Enumerator wrapper of EX_GeographicBoundingBoxType to turn
                 // each raw element into a typed value.
-                return new EX_GeographicBoundingBoxType.ao(XmlTreeOperations.GetElements(fq.Node, fr).GetEnumerator());
+                return new EX_GeographicBoundingBoxType.Enumerator(XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info
             {
                 get
                 {
-                    return new WmsXml.Xml.Meta.Element(fr);
+                    return new WmsXml.Xml.Meta.Element(member);
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace capabilities_1_3_0.wms
             /// </summary>
             public IEnumerator GetEnumerator()
             {
-                return new ExceptionType.ap(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
+                return new ExceptionType.Enumerator(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
             }
             
             /// <summary>
@@ -272,7 +272,7 @@ namespace capabilities_1_3_0.wms
             
             public IEnumerator GetEnumerator()
             {
-                return new FeatureListURLType.aq(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
+                return new FeatureListURLType.Enumerator(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info
@@ -361,9 +361,9 @@ namespace capabilities_1_3_0.wms
             
             public IEnumerator GetEnumerator()
             {
-                // Fees and Format share the stringType.br enumerator because both members hold
+                // Fees and Format share the stringType.Enumerator enumerator because both members hold
                 // string content.
-                return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info
@@ -455,7 +455,7 @@ namespace capabilities_1_3_0.wms
             
             public IEnumerator GetEnumerator()
             {
-                return new capabilities_1_3_0.xs.stringType.br(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info
@@ -546,8 +546,8 @@ namespace capabilities_1_3_0.wms
             
             public IEnumerator GetEnumerator()
             {
-                // Each enumerated node is wrapped by GetType.ar.
-                return new GetType.ar(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
+                // Each enumerated node is wrapped by GetType.Enumerator.
+                return new GetType.Enumerator(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info

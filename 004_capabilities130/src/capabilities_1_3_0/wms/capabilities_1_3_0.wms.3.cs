@@ -6,28 +6,6 @@ using WmsXml.Util;
 using WmsXml.TypeInfo;
 using WmsXml.Xml;
 using WmsXml.Xml.Meta;
-using OperationType = capabilities_1_3_0.wms.capabilities_1_3_02.OperationType;
-using KeywordListType = capabilities_1_3_0.wms.capabilities_1_3_02.KeywordListType;
-using HTTPType = capabilities_1_3_0.wms.capabilities_1_3_02.HTTPType;
-using IdentifierType = capabilities_1_3_0.wms.capabilities_1_3_02.IdentifierType;
-using CapabilityType = capabilities_1_3_0.wms.capabilities_1_3_02.CapabilityType;
-using ExtendedCapabilitiesType = capabilities_1_3_0.wms.capabilities_1_3_02.ExtendedCapabilitiesType;
-using OnlineResourceType = capabilities_1_3_0.wms.capabilities_1_3_02.OnlineResourceType;
-using LatLonBoundingBoxType = capabilities_1_3_0.wms.capabilities_1_3_02.LatLonBoundingBoxType;
-using ScaleHintType = capabilities_1_3_0.wms.capabilities_1_3_02.ScaleHintType;
-using KeywordType = capabilities_1_3_0.wms.capabilities_1_3_02.KeywordType;
-using TimeDurationType = capabilities_1_3_0.wms.capabilities_1_3_02.TimeDurationType;
-using TimeType = capabilities_1_3_0.wms.capabilities_1_3_02.TimeType;
-using EXGeographicBoundingBoxType = capabilities_1_3_0.wms.capabilities_1_3_02.EXGeographicBoundingBoxType;
-using StyleType = capabilities_1_3_0.wms.capabilities_1_3_02.StyleType;
-using CRSType = capabilities_1_3_0.wms.capabilities_1_3_02.CRSType;
-using LayerType = capabilities_1_3_0.wms.capabilities_1_3_02.LayerType;
-using ContentInformationType = capabilities_1_3_0.wms.capabilities_1_3_02.ContentInformationType;
-using ContactPersonPrimaryType = capabilities_1_3_0.wms.capabilities_1_3_02.ContactPersonPrimaryType;
-using ContactAddressType = capabilities_1_3_0.wms.capabilities_1_3_02.ContactAddressType;
-using ContactInformationType = capabilities_1_3_0.wms.capabilities_1_3_02.ContactInformationType;
-using ServiceType = capabilities_1_3_0.wms.capabilities_1_3_02.ServiceType;
-using exception_1_3_0.wms;
 
 namespace capabilities_1_3_0.wms
 {
@@ -41,20 +19,20 @@ namespace capabilities_1_3_0.wms
 			{
 				get
 				{
-					return gc.CountElement(gd);
+					return Owner.CountElement(_member);
 				}
 			}
 
 			/// <summary> Removes all elements</summary>
 			public void Remove()
 			{
-				gc.RemoveElement(gd);
+				Owner.RemoveElement(_member);
 			}
 			
 			/// <summary> Removes the specified element</summary>
 			public void RemoveAt(int index)
 			{
-				gc.RemoveElementAt(gd, index);
+				Owner.RemoveElementAt(_member, index);
 			}
 
 			/// <summary> IEnumerable implementation enabling the use of foreach</summary>
@@ -62,7 +40,7 @@ namespace capabilities_1_3_0.wms
 			{
 				// A fresh enumerator is built from the owner's node on every call, so each foreach
 				// starts again from the first matching element.
-				return new OperationType.Enumerator(XmlTreeOperations.GetElements(gc.Node, gd).GetEnumerator());
+				return new OperationType.Enumerator(XmlTreeOperations.GetElements(Owner.Node, _member).GetEnumerator());
 			}
 
 			/// <summary> Information about the element's meta-data</summary>
@@ -70,7 +48,7 @@ namespace capabilities_1_3_0.wms
 			{
 				get
 				{
-					return new Element(gd);
+					return new Element(_member);
 				}
 			}
 		}

@@ -26,7 +26,7 @@ namespace capabilities_1_3_0.wms {
         public System.Collections.IEnumerator GetEnumerator() {
             // Uses the same string enumerator wrapper as Country and CRS, so ContactVoiceTelephone
             // items come out as stringType.
-            return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(fd.Node, fe).GetEnumerator());
+            return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(fd.Node, fe).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info {
@@ -116,7 +116,7 @@ namespace capabilities_1_3_0.wms {
         /// nodes. Changing the children while enumerating can upset the underlying sequence.
         /// </summary>
         public System.Collections.IEnumerator GetEnumerator() {
-            return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+            return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace capabilities_1_3_0.wms {
         }
 
         public System.Collections.IEnumerator GetEnumerator() {
-            return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+            return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info {
@@ -235,7 +235,7 @@ namespace capabilities_1_3_0.wms {
         }
 
         public System.Collections.IEnumerator GetEnumerator() {
-            return new DataURLType.al(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+            return new DataURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info {
@@ -293,7 +293,7 @@ namespace capabilities_1_3_0.wms {
         }
 
         public System.Collections.IEnumerator GetEnumerator() {
-            return new DCPTypeType.am(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+            return new DCPTypeType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info {
@@ -351,7 +351,7 @@ namespace capabilities_1_3_0.wms {
         }
 
         public System.Collections.IEnumerator GetEnumerator() {
-            return new DimensionType.an(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+            return new DimensionType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info {

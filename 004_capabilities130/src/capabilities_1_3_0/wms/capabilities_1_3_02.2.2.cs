@@ -85,7 +85,7 @@ namespace capabilities_1_3_0.wms {
 			/// positiveIntegerType.
 			/// </summary>
 			public IEnumerator GetEnumerator() {
-				return new capabilities_1_3_0.xs.positiveIntegerType.bq(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+				return new capabilities_1_3_0.xs.positiveIntegerType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info {

@@ -8,10 +8,10 @@ namespace capabilities_1_3_0.wms {
         
         public partial class MemberElement_AuthorityURL : System.Collections.IEnumerable {
             /// <summary>
-            /// Metadata for this member element, built from ef; ef is declared in another part of
+            /// Metadata for this member element, built from _info; _info is declared in another part of
             /// this partial class.
             /// </summary>
-            public Element Info { get { return new Element(ef); } }
+            public Element Info { get { return new Element(_info); } }
         }
         
         
@@ -100,9 +100,9 @@ namespace capabilities_1_3_0.wms {
             public void Remove() { parent.RemoveElement(memberInfo); }
             public void RemoveAt(int index) { parent.RemoveElementAt(memberInfo, index); }
             public System.Collections.IEnumerator GetEnumerator() { 
-                // xs.stringType.br is the same adapter used for the e-mail member, since both hold
+                // xs.stringType.Enumerator is the same adapter used for the e-mail member, since both hold
                 // plain string elements.
-                return new xs.stringType.br(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
+                return new xs.stringType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
             }
             public Element Info { get { return new Element(memberInfo); } }
         }
@@ -160,7 +160,7 @@ namespace capabilities_1_3_0.wms {
             public void Remove() { parent.RemoveElement(memberInfo); }
             public void RemoveAt(int index) { parent.RemoveElementAt(memberInfo, index); }
             public System.Collections.IEnumerator GetEnumerator() { 
-                return new xs.stringType.br(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
+                return new xs.stringType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
             }
             public Element Info { get { return new Element(memberInfo); } }
         }

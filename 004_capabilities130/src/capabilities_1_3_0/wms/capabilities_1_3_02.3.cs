@@ -21,7 +21,7 @@ namespace capabilities_1_3_0.wms {
                 // Enumerates the same XML children that Count and At address through this.er and
                 // this.es, so the order of enumeration is the order used by index lookups; each
                 // node is wrapped as a string value by the br enumerator.
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(this.er.Node, this.es).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.er.Node, this.es).GetEnumerator());
             }
             
             /// <summary>
@@ -161,7 +161,7 @@ namespace capabilities_1_3_0.wms {
                 // Enumeration reads the children of the owner's node live; appending or removing
                 // elements while enumerating changes the underlying sequence, so collect the items
                 // first if the list will be edited in the loop.
-                return new capabilities_1_3_0.wms.ContactInformationType.aj(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new capabilities_1_3_0.wms.ContactInformationType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             /// <summary>
@@ -284,7 +284,7 @@ namespace capabilities_1_3_0.wms {
             public System.Collections.IEnumerator GetEnumerator() {
                 // Shares the br string enumerator with the other string-valued lists, so every
                 // item is exposed as a stringType wrapper over its node.
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             /// <summary>
@@ -399,7 +399,7 @@ namespace capabilities_1_3_0.wms {
             public System.Collections.IEnumerator GetEnumerator() {
                 // Like the other string lists, enumeration follows document order of the person
                 // elements under the owner's node.
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             /// <summary>
@@ -516,7 +516,7 @@ namespace capabilities_1_3_0.wms {
             public System.Collections.IEnumerator GetEnumerator() {
                 // Uses the ak enumerator of ContactPersonPrimaryType so enumerated items have the
                 // same structured type as At, First and Last return.
-                return new capabilities_1_3_0.wms.ContactPersonPrimaryType.ak(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new capabilities_1_3_0.wms.ContactPersonPrimaryType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             /// <summary>
@@ -633,7 +633,7 @@ namespace capabilities_1_3_0.wms {
             public System.Collections.IEnumerator GetEnumerator() {
                 // Position entries are enumerated as stringType values in document order, matching
                 // the order used by At.
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             /// <summary>

@@ -82,7 +82,7 @@ namespace capabilities_1_3_0.wms {
 			/// doubles.
 			/// </summary>
 			public IEnumerator GetEnumerator() {
-				return new capabilities_1_3_0.xs.doubleType.bp(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+				return new capabilities_1_3_0.xs.doubleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info {

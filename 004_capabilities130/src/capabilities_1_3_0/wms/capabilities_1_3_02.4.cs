@@ -9,18 +9,18 @@ namespace capabilities_1_3_0.wms
 		public partial class MemberElement_KeywordList : IEnumerable
 		{
 			/// <summary>
-			/// Remove and RemoveAt act on the children of go that match gp, as in the other member
+			/// Remove and RemoveAt act on the children of owner that match info, as in the other member
 			/// views.
 			/// </summary>
-			public void Remove() { go.RemoveElement(gp); }
-			public void RemoveAt(int index) { go.RemoveElementAt(gp, index); }
+			public void Remove() { owner.RemoveElement(info); }
+			public void RemoveAt(int index) { owner.RemoveElementAt(info, index); }
 			/// <summary>
-			/// Each enumerated item is wrapped by KeywordListType.av over the current children of
-			/// go.
+			/// Each enumerated item is wrapped by KeywordListType._KeywordListType_IEnumerator over the current children of
+			/// owner.
 			/// </summary>
 			public System.Collections.IEnumerator GetEnumerator()
-			{ return new KeywordListType.av(WmsXml.Xml.XmlTreeOperations.GetElements(go.Node, gp).GetEnumerator()); }
-			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(gp); } }
+			{ return new KeywordListType._KeywordListType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
+			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
 		}
 		/// <summary>
 		/// View over the repeated Layer children of the owner element, chosen by info; it holds no
@@ -66,7 +66,7 @@ namespace capabilities_1_3_0.wms
 			/// tree.
 			/// </summary>
 			public System.Collections.IEnumerator GetEnumerator()
-			{ return new LayerType.ay(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
+			{ return new LayerType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
 		}
 		/// <summary>
@@ -96,7 +96,7 @@ namespace capabilities_1_3_0.wms
 			public void Remove() { owner.RemoveElement(info); }
 			public void RemoveAt(int index) { owner.RemoveElementAt(info, index); }
 			public System.Collections.IEnumerator GetEnumerator()
-			{ return new capabilities_1_3_0.xs.positiveIntegerType.bq(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
+			{ return new capabilities_1_3_0.xs.positiveIntegerType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
 		}
 		public class MemberElement_LegendURL : IEnumerable
@@ -118,7 +118,7 @@ namespace capabilities_1_3_0.wms
 			public void Remove() { owner.RemoveElement(info); }
 			public void RemoveAt(int index) { owner.RemoveElementAt(info, index); }
 			public System.Collections.IEnumerator GetEnumerator()
-			{ return new LegendURLType.az(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
+			{ return new LegendURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
 		}
 		public class MemberElement_LogoURL : IEnumerable
@@ -140,7 +140,7 @@ namespace capabilities_1_3_0.wms
 			public void Remove() { owner.RemoveElement(info); }
 			public void RemoveAt(int index) { owner.RemoveElementAt(info, index); }
 			public System.Collections.IEnumerator GetEnumerator()
-			{ return new LogoURLType.ba(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
+			{ return new LogoURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
 		}
 		/// <summary>
@@ -165,7 +165,7 @@ namespace capabilities_1_3_0.wms
 			public void Remove() { owner.RemoveElement(info); }
 			public void RemoveAt(int index) { owner.RemoveElementAt(info, index); }
 			public System.Collections.IEnumerator GetEnumerator()
-			{ return new capabilities_1_3_0.xs.positiveIntegerType.bq(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
+			{ return new capabilities_1_3_0.xs.positiveIntegerType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
 		}
 		public partial class MemberElement_MaxScaleDenominator : IEnumerable

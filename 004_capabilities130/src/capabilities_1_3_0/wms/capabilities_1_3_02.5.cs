@@ -81,7 +81,7 @@ namespace capabilities_1_3_0.wms {
 			/// stringType.
 			/// </summary>
 			public IEnumerator GetEnumerator() {
-				return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info {

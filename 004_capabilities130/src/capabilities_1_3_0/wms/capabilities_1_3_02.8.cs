@@ -40,7 +40,7 @@ namespace capabilities_1_3_0.wms {
 			/// made before enumeration starts.
 			/// </summary>
 			public IEnumerator GetEnumerator() {
-				return new capabilities_1_3_0.xs.doubleType.bp(WmsXml.Xml.XmlTreeOperations.GetElements(ha.Node, hb).GetEnumerator());
+				return new capabilities_1_3_0.xs.doubleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(ha.Node, hb).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info {

@@ -66,7 +66,7 @@ namespace capabilities_1_3_0.wms {
             /// document, not on this wrapper.
             /// </summary>
             public System.Collections.IEnumerator GetEnumerator() {
-                return new PostType.bg(WmsXml.Xml.XmlTreeOperations.GetElements(hm.Node, hn).GetEnumerator());
+                return new PostType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(hm.Node, hn).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info {
@@ -172,7 +172,7 @@ namespace capabilities_1_3_0.wms {
             public System.Collections.IEnumerator GetEnumerator() {
                 // Postal codes and states share the stringType wrapper and its enumerator, because
                 // both member kinds are plain string elements.
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             
             /// <summary>
@@ -257,7 +257,7 @@ namespace capabilities_1_3_0.wms {
             }
             
             public System.Collections.IEnumerator GetEnumerator() {
-                return new RequestType.bh(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new RequestType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info {
@@ -394,7 +394,7 @@ namespace capabilities_1_3_0.wms {
             public System.Collections.IEnumerator GetEnumerator() {
                 // Shares the string enumerator with MemberElement_PostCode. Both collections hold
                 // string elements.
-                return new capabilities_1_3_0.xs.stringType.br(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info {

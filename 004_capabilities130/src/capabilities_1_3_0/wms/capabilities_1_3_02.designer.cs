@@ -5,53 +5,53 @@ namespace capabilities_1_3_0.wms
         public partial class MemberElement_Abstract2 : System.Collections.IEnumerable
         {
             public MemberElement_Abstract2(WmsXml.Xml.TypeBase owner, WmsXml.TypeInfo.MemberInfo info) 
-			{ du = owner; dv = info; }
+			{ ParentTypeInstance = owner; MemberMetaType = info; }
 
             public capabilities_1_3_0.xs.stringType this[int i] { get { return At(i); } }
             public capabilities_1_3_0.xs.stringType At(int index)
             {
-                return new capabilities_1_3_0.xs.stringType(du.GetElementAt(dv, index));
+                return new capabilities_1_3_0.xs.stringType(ParentTypeInstance.GetElementAt(MemberMetaType, index));
             }
 
             public capabilities_1_3_0.xs.stringType First 
 			{ 
-				get { return new capabilities_1_3_0.xs.stringType(du.GetElementFirst(dv));}
+				get { return new capabilities_1_3_0.xs.stringType(ParentTypeInstance.GetElementFirst(MemberMetaType));}
 			}
             public capabilities_1_3_0.xs.stringType Last 
 			{ 
-				get { return new capabilities_1_3_0.xs.stringType(du.GetElementLast(dv));}
+				get { return new capabilities_1_3_0.xs.stringType(ParentTypeInstance.GetElementLast(MemberMetaType));}
 			}
 
 			public capabilities_1_3_0.xs.stringType Append()
 			{
-				return new capabilities_1_3_0.xs.stringType(du.CreateElement(dv));
+				return new capabilities_1_3_0.xs.stringType(ParentTypeInstance.CreateElement(MemberMetaType));
 			}
 
 			public bool Exists 
 			{ get{ return Count > 0; }}
 
             public int Count				// Number of occurences of this element.
-            { get { return du.CountElement(dv); } }	
+            { get { return ParentTypeInstance.CountElement(MemberMetaType); } }	
 
             public void Remove()			// Removes all occurences of this element.
             {
-                du.RemoveElement(dv);
+                ParentTypeInstance.RemoveElement(MemberMetaType);
             }
                         
 			public void RemoveAt(int index)	// Removes element at index.
 			{
-                du.RemoveElementAt(dv, index);
+                ParentTypeInstance.RemoveElementAt(MemberMetaType, index);
 			}
 
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(
-					WmsXml.Xml.XmlTreeOperations.GetElements(du.Node, dv).GetEnumerator());
+				return new capabilities_1_3_0.xs.stringType.Enumerator(
+					WmsXml.Xml.XmlTreeOperations.GetElements(ParentTypeInstance.Node, MemberMetaType).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info 
-			{ get { return new WmsXml.Xml.Meta.Element(dv); } }	
+			{ get { return new WmsXml.Xml.Meta.Element(MemberMetaType); } }	
         }
         public class MemberElement_AccessConstraints : System.Collections.IEnumerable
         {
@@ -100,7 +100,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(
+				return new capabilities_1_3_0.xs.stringType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 			}
 
@@ -154,7 +154,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(
+				return new capabilities_1_3_0.xs.stringType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 			}
 
@@ -208,7 +208,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new capabilities_1_3_0.xs.stringType.br(
+				return new capabilities_1_3_0.xs.stringType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 			}
 
@@ -262,7 +262,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new AttributionType.ad(
+				return new AttributionType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 			}
 
@@ -316,7 +316,7 @@ namespace capabilities_1_3_0.wms
 
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new AuthorityURLType.ae(
+				return new AuthorityURLType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 			}
         }

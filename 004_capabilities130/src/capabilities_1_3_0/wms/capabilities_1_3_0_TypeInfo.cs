@@ -403,7 +403,7 @@ namespace capabilities_1_3_0.wms {
 
             public System.Collections.IEnumerator GetEnumerator() {
                 // Uses OnlineResourceType.Enumerator so items come back typed, not as raw nodes.
-                return new capabilities_1_3_0.wms.OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.wms.OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
 
             public Element Info {

@@ -500,7 +500,7 @@ public class ServiceExceptionReportType: WmsXml.Xml.TypeBase {
 
 		public IEnumerator GetEnumerator() {
 			// Each yielded item is a new ServiceExceptionType wrapper over the child node.
-			return new ServiceExceptionType.Enumerator( WmsXml.Xml.XmlTreeOperations.GetElements( _owner.Node, _info ).GetEnumerator() );
+			return new ServiceExceptionType.MySelection( WmsXml.Xml.XmlTreeOperations.GetElements( _owner.Node, _info ).GetEnumerator() );
 		}
 
 		/// <summary>Meta info about this array member</summary>
