@@ -24,7 +24,7 @@ namespace WMS
             
             if (Request["request"] != null && Request["request"].ToLower() == "getcapabilities")
             {
-                Response.Redirect("wms.ashx" + Request.QueryString);
+                Response.Redirect("wms.ashx?" + Request.QueryString);
             }
         }
     }

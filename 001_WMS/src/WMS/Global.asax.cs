@@ -29,7 +29,14 @@ namespace WMS
 
         protected void Application_Error(object sender, EventArgs e)
         {
-
+            // Mono wraps an HttpException thrown by a page in an HttpUnhandledException (500):
+            // answer with the status code the page asked for.
+            HttpException error = Server.GetLastError().GetBaseException() as HttpException;
+            if (error != null)
+            {
+                Server.ClearError();
+                Response.StatusCode = error.GetHttpCode();
+            }
         }
 
         protected void Session_End(object sender, EventArgs e)

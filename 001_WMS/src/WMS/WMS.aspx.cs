@@ -99,7 +99,7 @@ namespace WMS
                 bool draw_layers = false;
                 foreach (string layer in layersarr)
                 {
-                    AppState.GetPlugins()[layer].DrawLayer(map, ref opt_image, view, layer, styles, crs, create_trans ? Color.Transparent : bg);
+                    AppState.GetPlugins()[layer].DrawLayer(map, out opt_image, view, layer, styles, crs, create_trans ? Color.Transparent : bg);
                     draw_layers |= opt_image;
                 }
                 // Realiza la optimización 

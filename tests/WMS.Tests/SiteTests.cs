@@ -1,0 +1,94 @@
+using System.IO;
+using System.Net;
+using System.Xml;
+using Xunit;
+
+namespace WMS.Tests
+{
+	public class SiteTests : IClassFixture<SiteFixture>
+	{
+		private readonly SiteFixture site;
+
+		public SiteTests(SiteFixture site)
+		{
+			this.site = site;
+		}
+
+		private XmlDocument GetXml(string path)
+		{
+			using (HttpWebResponse response = site.Get(path))
+			{
+				Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+				Assert.StartsWith("text/xml", response.ContentType);
+				XmlDocument doc = new XmlDocument();
+				doc.Load(response.GetResponseStream());
+				return doc;
+			}
+		}
+
+		private string ExceptionCode(string path)
+		{
+			XmlElement exception = (XmlElement)GetXml(path).GetElementsByTagName("ServiceException", "http://www.opengis.net/ogc")[0];
+			return exception.GetAttribute("code");
+		}
+
+		[Fact]
+		public void GetCapabilitiesPointsTheOnlineResourcesAtTheRequestedAddress()
+		{
+			XmlDocument doc = GetXml("wms.ashx?service=WMS&request=GetCapabilities");
+			XmlNamespaceManager ns = new XmlNamespaceManager(doc.NameTable);
+			ns.AddNamespace("w", "http://www.opengis.net/ogc/1.3.0");
+			ns.AddNamespace("xlink", "http://www.w3.org/1999/xlink");
+			XmlNodeList hrefs = doc.SelectNodes("/w:WMS_Capabilities/w:Service/w:OnlineResource/@xlink:href | //w:Request//w:OnlineResource/@xlink:href", ns);
+			Assert.Equal(4, hrefs.Count);
+			foreach (XmlNode href in hrefs)
+				Assert.Equal(site.Address + "wms.ashx", href.Value);
+			Assert.NotNull(doc.SelectSingleNode("/w:WMS_Capabilities/w:Capability/w:Layer", ns));
+		}
+
+		[Fact]
+		public void UnknownRequestIsNotSupportedAndMissingRequestIsForbidden()
+		{
+			Assert.Equal("OperationNotSupported", ExceptionCode("wms.ashx?request=GetFeatureInfo"));
+			using (HttpWebResponse response = site.Get("WMS.aspx"))
+				Assert.Equal(HttpStatusCode.Forbidden, response.StatusCode);
+		}
+
+		[Fact]
+		public void GetMapChecksFormatAndLayers()
+		{
+			Assert.Equal("InvalidFormat", ExceptionCode("WMS.aspx?request=GetMap&layers=osm&styles=&crs=EPSG:3857&bbox=0,0,1,1&width=8&height=8&format=image/jpeg"));
+			Assert.Equal("LayerNotDefined", ExceptionCode("wms.ashx?request=GetMap&layers=&styles=&crs=EPSG:3857&bbox=0,0,1,1&width=8&height=8&format=image/png"));
+		}
+
+		[Fact]
+		public void WelcomePageRedirectsGetCapabilities()
+		{
+			using (HttpWebResponse response = site.Get("Default.aspx?request=GetCapabilities"))
+			{
+				Assert.Equal(HttpStatusCode.Found, response.StatusCode);
+				Assert.EndsWith("wms.ashx?request=GetCapabilities", response.Headers["Location"]);
+			}
+		}
+
+		[Fact]
+		public void ReloadedPluginSettingsAreReported()
+		{
+			string settings = Path.Combine(site.Run, "site", "plugins", "plugins.xml");
+			string shipped = File.ReadAllText(settings);
+			try
+			{
+				File.WriteAllText(settings, "<plugins>");
+				site.Get("Default.aspx?plugin=1").Close();
+				XmlDocument report = GetXml("wms.ashx?request=GetCapabilities");
+				Assert.Equal("ServiceExceptionReport", report.DocumentElement.LocalName);
+			}
+			finally
+			{
+				File.WriteAllText(settings, shipped);
+				site.Get("Default.aspx?plugin=1").Close();
+			}
+			Assert.Equal("WMS_Capabilities", GetXml("wms.ashx?request=GetCapabilities").DocumentElement.LocalName);
+		}
+	}
+}
