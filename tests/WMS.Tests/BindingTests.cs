@@ -117,5 +117,32 @@ namespace WMS.Tests
 			root.CRS.Remove();
 			Assert.Equal(0, root.CRS.Count);
 		}
+
+		[Fact]
+		public void AttributesOfNewElementsAreWrittenInTheirNamespaceAndReadAsEnumerations()
+		{
+			capabilities_1_3_02 capabilities = capabilities_1_3_02.CreateDocument();
+			OnlineResourceType resource = capabilities.WMS_Capabilities.Append().Service.Append().OnlineResource.Append();
+			resource.href.Value = "http://example.org/wms";
+			resource.show.EnumerationValue = showType.EnumValues.eembed;
+			Assert.Equal("embed", resource.show.Value);
+			resource.show.Value = "sideways";
+			Assert.Equal(showType.EnumValues.Invalid, resource.show.EnumerationValue);
+			resource.show.Remove();
+			Assert.False(resource.show.Exists());
+
+			XmlElement saved = (XmlElement)Parse(capabilities.SaveToBinary(false)).GetElementsByTagName("OnlineResource", Wms)[0];
+			Assert.Equal("http://example.org/wms", saved.GetAttribute("href", "http://www.w3.org/1999/xlink"));
+			Assert.Equal(1, saved.Attributes.Cast<XmlAttribute>().Count(a => a.LocalName == "href"));
+		}
+
+		[Fact]
+		public void SavedBytesFollowTheRequestedEncodingAndByteOrderMark()
+		{
+			capabilities_1_3_02 capabilities = capabilities_1_3_02.LoadFromString(Template);
+			Assert.Equal(new byte[] { 0xFF, 0xFE, (byte)'<', 0 }, capabilities.SaveToBinary(false, "UTF-16").Take(4));
+			Assert.Equal(new byte[] { 0, (byte)'<' }, capabilities.SaveToBinary(false, "UTF-16BE").Take(2));
+			Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF, (byte)'<' }, capabilities.SaveToBinary(false, "UTF-8", false, true).Take(4));
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Xml;
@@ -71,24 +72,52 @@ namespace WMS.Tests
 			}
 		}
 
-		[Fact]
-		public void ReloadedPluginSettingsAreReported()
+		/// <summary>
+		/// Runs the action with the given plugin settings loaded, then loads the shipped ones again.
+		/// </summary>
+		private void WithPluginSettings(string xml, System.Action action)
 		{
 			string settings = Path.Combine(site.Run, "site", "plugins", "plugins.xml");
 			string shipped = File.ReadAllText(settings);
 			try
 			{
-				File.WriteAllText(settings, "<plugins>");
+				File.WriteAllText(settings, xml);
 				site.Get("Default.aspx?plugin=1").Close();
-				XmlDocument report = GetXml("wms.ashx?request=GetCapabilities");
-				Assert.Equal("ServiceExceptionReport", report.DocumentElement.LocalName);
+				action();
 			}
 			finally
 			{
 				File.WriteAllText(settings, shipped);
 				site.Get("Default.aspx?plugin=1").Close();
 			}
+		}
+
+		[Fact]
+		public void ReloadedPluginSettingsAreReported()
+		{
+			WithPluginSettings("<plugins>", () =>
+				Assert.Equal("ServiceExceptionReport", GetXml("wms.ashx?request=GetCapabilities").DocumentElement.LocalName));
 			Assert.Equal("WMS_Capabilities", GetXml("wms.ashx?request=GetCapabilities").DocumentElement.LocalName);
+		}
+
+		[Fact]
+		public void PluginLayersAreListedAndDrawnIntoAPng()
+		{
+			File.Copy(typeof(FillPlugin).Assembly.Location, Path.Combine(site.Run, "site", "plugins", "WMS.Tests.dll"), true);
+			WithPluginSettings("<plugins><plugin assembly=\"WMS.Tests.dll\" type=\"WMS.Tests.FillPlugin\" /></plugins>", () =>
+			{
+				XmlElement layer = (XmlElement)GetXml("wms.ashx?request=GetCapabilities").GetElementsByTagName("Layer", "http://www.opengis.net/ogc/1.3.0")[1];
+				Assert.Equal("fill", layer.InnerText);
+				using (HttpWebResponse response = site.Get("wms.ashx?request=GetMap&layers=fill&styles=&crs=EPSG:3857&bbox=0,0,10,5&width=8&height=4&format=image/png"))
+				{
+					Assert.Equal("image/png", response.ContentType);
+					using (Bitmap map = new Bitmap(response.GetResponseStream()))
+					{
+						Assert.Equal(new Size(8, 4), map.Size);
+						Assert.Equal(Color.Red.ToArgb(), map.GetPixel(5, 2).ToArgb());
+					}
+				}
+			});
 		}
 	}
 }
