@@ -74,7 +74,6 @@ namespace WmsXml.TypeInfo
 			this.whitespace = whitespace;
 			this.formatter = formatter ?? WmsXml.Xml.Xs.AnySimpleTypeFormatter;
 		}
-
 	}
 
 	/// <summary>
@@ -105,10 +104,6 @@ namespace WmsXml.TypeInfo
 		}
 
 		public TypeInfo DataType { get { return binder.Types[dataType]; } }
-
-		public bool IsAttribute { get { return (flags & MemberFlags.IsAttribute) != 0; } }
-
-		public bool IsText { get { return IsAttribute && localName.Length == 0; } }
 	}
 
 	/// <summary>
