@@ -70,9 +70,9 @@ namespace WmsXml.TypeInfo
 			this.baseType = baseType;
 			this.firstMember = firstMember;
 			this.lastMember = lastMember;
-			this.facets = facets ?? new FacetInfo[0];
+			this.facets = facets;
 			this.whitespace = whitespace;
-			this.formatter = formatter ?? WmsXml.Xml.Xs.AnySimpleTypeFormatter;
+			this.formatter = formatter;
 		}
 	}
 
