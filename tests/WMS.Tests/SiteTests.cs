@@ -119,5 +119,24 @@ namespace WMS.Tests
 				}
 			});
 		}
+
+		[Fact]
+		public void TransparentLayerIsDrawnOnTransparentPixelsWithAWmsBgColor()
+		{
+			File.Copy(typeof(FillPlugin).Assembly.Location, Path.Combine(site.Run, "site", "plugins", "WMS.Tests.dll"), true);
+			WithPluginSettings("<plugins><plugin assembly=\"WMS.Tests.dll\" type=\"WMS.Tests.FillPlugin\" /></plugins>", () =>
+			{
+				using (HttpWebResponse response = site.Get("wms.ashx?request=GetMap&layers=half&styles=&crs=EPSG:3857&bbox=0,0,10,10&width=8&height=8&format=image/png&bgcolor=0xFFFFFF"))
+				{
+					Assert.Equal("image/png", response.ContentType);
+					using (Bitmap map = new Bitmap(response.GetResponseStream()))
+					{
+						Assert.Equal(Color.Blue.ToArgb(), map.GetPixel(1, 4).ToArgb());
+						Assert.Equal(0, map.GetPixel(6, 4).A);
+					}
+				}
+				Assert.Equal("WMS_Capabilities", GetXml("wms.ashx?request=GetCapabilities").DocumentElement.LocalName);
+			});
+		}
 	}
 }

@@ -78,10 +78,10 @@ namespace WMS
             int Height
             )
         {
-            int num1 = bmpd.Scan0.ToInt32();
+            long num1 = bmpd.Scan0.ToInt64();
             for (int index = 0; index < Height; ++index)
             {
-                int num2 = num1 + Convert.ToInt32(index * bmpd.Stride);
+                long num2 = num1 + Convert.ToInt64(index * bmpd.Stride);
                 Marshal.Copy(new IntPtr(num2), Pixels, index * Width, Width);
             }
         }
@@ -93,10 +93,10 @@ namespace WMS
             int Height
             )
         {
-            int num1 = bmpd.Scan0.ToInt32();
+            long num1 = bmpd.Scan0.ToInt64();
             for (int index = 0; index < Height; ++index)
             {
-                int num2 = num1 + Convert.ToInt32(index * bmpd.Stride);
+                long num2 = num1 + Convert.ToInt64(index * bmpd.Stride);
                 Marshal.Copy(Pixels, index * Width, new IntPtr(num2), Width);
             }
         }

@@ -39,7 +39,7 @@ namespace WMS
                         case "getmap":
                             WriteMap(Request["layers"], Request["styles"], Request["crs"],
                                 Request["bbox"], Request["width"],
-                                Request["height"], Request["format"], Request["transparent"] ?? "FALSE", Request["bgcolor"] ?? "#FF000000",
+                                Request["height"], Request["format"], Request["transparent"] ?? "FALSE", Request["bgcolor"] ?? "0xFF000000",
                                 Request["optimize"] ?? "true");
                             break;
                         default:
@@ -86,7 +86,7 @@ namespace WMS
             Color bg = System.Drawing.Color.FromArgb(
                 int.Parse(
                 bgcolor.Trim().Substring(
-                bgcolor.Trim().StartsWith("#") ? 2 : 0
+                bgcolor.Trim().StartsWith("0x") ? 2 : 0
                 ),
                 System.Globalization.NumberStyles.HexNumber));
             bool create_trans = bool.Parse(trans);
