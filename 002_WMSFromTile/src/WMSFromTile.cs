@@ -328,13 +328,19 @@ namespace WMSFromTile
 				}
 				catch (WebException ex)
 				{
+					response = ex.Response;
 					if (ex.Response is HttpWebResponse && (ex.Response as HttpWebResponse).StatusCode == HttpStatusCode.NotFound)
 					{
 						return null;
 					}
 					throw;
 				}
-				return new Bitmap(response.GetResponseStream());
+				// The tile is copied out while the response is open, as a bitmap read from a stream
+				// needs that stream for as long as it lives.
+				using (Bitmap tile = new Bitmap(response.GetResponseStream()))
+				{
+					return new Bitmap(tile);
+				}
 			}
 			finally
 			{
