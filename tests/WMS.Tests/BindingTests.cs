@@ -5,6 +5,7 @@ using System.Threading;
 using System.Xml;
 using capabilities_1_3_0.wms;
 using capabilities_1_3_0.xs;
+using exceptions_1_3_0.ogc;
 using WMSPlugin;
 using Xunit;
 
@@ -14,10 +15,11 @@ namespace WMS.Tests
 	{
 		private const string Ogc = "http://www.opengis.net/ogc";
 		private const string Wms = "http://www.opengis.net/ogc/1.3.0";
+		private const string Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
 		private const string Template =
 			"<?xml version=\"1.0\" encoding=\"UTF-8\"?>" +
-			"<WMS_Capabilities xmlns=\"http://www.opengis.net/ogc/1.3.0\" xmlns:xlink=\"http://www.w3.org/1999/xlink\">" +
+			"<WMS_Capabilities version=\"1.3.0\" xmlns=\"http://www.opengis.net/ogc/1.3.0\" xmlns:xlink=\"http://www.w3.org/1999/xlink\">" +
 			"<Service><Name>WMS</Name><Title>Tiles</Title><OnlineResource xlink:href=\"http://localhost/\"/></Service>" +
 			"<Capability><Layer><Title>Root</Title><CRS>EPSG:4326</CRS><CRS>EPSG:3857</CRS></Layer></Capability>" +
 			"</WMS_Capabilities>";
@@ -49,6 +51,36 @@ namespace WMS.Tests
 			XmlElement exception = (XmlElement)Parse(new WmsException("tile server down").GetXml(false)).GetElementsByTagName("ServiceException", Ogc)[0];
 			Assert.False(exception.HasAttribute("code"));
 			Assert.Equal("tile server down", exception.InnerText);
+		}
+
+		[Fact]
+		public void ExceptionReportNamesItsLocator()
+		{
+			XmlElement exception = (XmlElement)Parse(new WmsException(WmsException.ExceptionCodes.NotSpecified, "bad box", "bbox").GetXml(false)).GetElementsByTagName("ServiceException", Ogc)[0];
+			Assert.Equal("bbox", exception.GetAttribute("locator"));
+			Assert.False(exception.HasAttribute("code"));
+		}
+
+		private static void AssertXsiType(XmlElement element, string namespaceURI, string name)
+		{
+			string[] type = element.GetAttribute("type", Xsi).Split(':');
+			Assert.Equal(name, type[type.Length - 1]);
+			Assert.Equal(namespaceURI, element.GetNamespaceOfPrefix(type.Length == 1 ? string.Empty : type[0]));
+		}
+
+		[Fact]
+		public void SchemaTypesAndLocationAreWrittenInTheSchemaInstanceNamespace()
+		{
+			exceptions_1_3_02 report = exceptions_1_3_02.CreateDocument();
+			report.ServiceExceptionReport.Append().ServiceException.Append().SetXsiType();
+			report.SetSchemaLocation("exceptions_1_3_0.xsd");
+			XmlElement root = Parse(report.SaveToBinary(false)).DocumentElement;
+			Assert.Equal(Ogc + " exceptions_1_3_0.xsd", root.GetAttribute("schemaLocation", Xsi));
+			AssertXsiType((XmlElement)root.FirstChild, Ogc, "ServiceExceptionType");
+
+			capabilities_1_3_02 capabilities = capabilities_1_3_02.CreateDocument();
+			capabilities.WMS_Capabilities.Append().Capability.Append().Request.Append().GetMap.Append().SetXsiType();
+			AssertXsiType((XmlElement)Parse(capabilities.SaveToBinary(false)).GetElementsByTagName("GetMap", Wms)[0], Wms, "OperationType");
 		}
 
 		[Fact]
@@ -104,6 +136,7 @@ namespace WMS.Tests
 		{
 			capabilities_1_3_02 capabilities = capabilities_1_3_02.LoadFromString(Template);
 			LayerType root = capabilities.WMS_Capabilities[0].Capability[0].Layer[0];
+			Assert.Equal("1.3.0", capabilities.WMS_Capabilities[0].version.Value);
 			Assert.Equal(2, root.CRS.Count);
 			Assert.Equal(0, root.Layer.Count);
 			Assert.False(root.Name.Exists);
@@ -143,6 +176,10 @@ namespace WMS.Tests
 			Assert.Equal(new byte[] { 0xFF, 0xFE, (byte)'<', 0 }, capabilities.SaveToBinary(false, "UTF-16").Take(4));
 			Assert.Equal(new byte[] { 0, (byte)'<' }, capabilities.SaveToBinary(false, "UTF-16BE").Take(2));
 			Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF, (byte)'<' }, capabilities.SaveToBinary(false, "UTF-8", false, true).Take(4));
+			exceptions_1_3_02 report = exceptions_1_3_02.CreateDocument();
+			report.ServiceExceptionReport.Append();
+			Assert.Equal(new byte[] { 0xFF, 0xFE, (byte)'<', 0 }, report.SaveToBinary(false, "UTF-16").Take(4));
+			Assert.Equal(new byte[] { 0, (byte)'<' }, report.SaveToBinary(false, "UTF-16BE").Take(2));
 		}
 	}
 }

@@ -189,7 +189,7 @@ namespace WMSPlugin
 				exception.code.Value = Code.ToString();
 
 			if(Locator != string.Empty)
-				exception.code.Value = Code.ToString();
+				exception.locator.Value = Locator;
 
 			// The prettyPrint flag only controls indentation of the serialized bytes.
 			return doc.SaveToBinary(prettyPrint);

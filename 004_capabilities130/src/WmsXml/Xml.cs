@@ -153,10 +153,23 @@ namespace WmsXml.Xml
 			attribute.Value = text;
 		}
 
-		public static void SetAttribute(XmlNode node, string name, string namespaceURI, XmlQualifiedName value)
+		/// <summary>
+		/// Writes value as a qualified name into the attribute namespaceURI:localName, declaring a
+		/// prefix for the value's namespace when none is in scope.
+		/// </summary>
+		public static void SetAttribute(XmlNode node, string namespaceURI, string localName, XmlQualifiedName value)
 		{
-			string prefix = node.GetPrefixOfNamespace(value.Namespace);
-			((XmlElement)node).SetAttribute(name, namespaceURI, prefix.Length == 0 ? value.Name : prefix + ":" + value.Name);
+			XmlElement element = (XmlElement)node;
+			string prefix = element.GetPrefixOfNamespace(value.Namespace);
+			if (prefix.Length == 0 && element.GetNamespaceOfPrefix(string.Empty) != value.Namespace)
+			{
+				int i = 1;
+				while (element.GetNamespaceOfPrefix("q" + i).Length != 0)
+					i++;
+				prefix = "q" + i;
+				element.SetAttribute("xmlns:" + prefix, value.Namespace);
+			}
+			element.SetAttribute(localName, namespaceURI, prefix.Length == 0 ? value.Name : prefix + ":" + value.Name);
 		}
 
 		public static string CastToString(XmlNode node, MemberInfo info)

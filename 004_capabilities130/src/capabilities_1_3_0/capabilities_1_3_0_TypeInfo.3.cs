@@ -1348,7 +1348,7 @@ namespace capabilities_1_3_0
 				new WmsXml.TypeInfo.MemberInfo(binder, "http://www.opengis.net/ogc/1.3.0", "OnlineResource", _wmsxml_ti_wms_wmsxml_StyleSheetURLType, _wmsxml_ti_wms_wmsxml_OnlineResourceType, WmsXml.TypeInfo.MemberFlags.None, 1, 1),
 				new WmsXml.TypeInfo.MemberInfo(binder, "http://www.opengis.net/ogc/1.3.0", "Format", _wmsxml_ti_wms_wmsxml_StyleURLType, _wmsxml_ti_xs_wmsxml_stringType, WmsXml.TypeInfo.MemberFlags.None, 1, 1),
 				new WmsXml.TypeInfo.MemberInfo(binder, "http://www.opengis.net/ogc/1.3.0", "OnlineResource", _wmsxml_ti_wms_wmsxml_StyleURLType, _wmsxml_ti_wms_wmsxml_OnlineResourceType, WmsXml.TypeInfo.MemberFlags.None, 1, 1),
-				new WmsXml.TypeInfo.MemberInfo(binder, string.Empty, "value", _wmsxml_ti_wms_wmsxml_WMS_CapabilitiesType, _wmsxml_ti_xs_wmsxml_string2, WmsXml.TypeInfo.MemberFlags.IsAttribute, 0, 1),
+				new WmsXml.TypeInfo.MemberInfo(binder, string.Empty, "version", _wmsxml_ti_wms_wmsxml_WMS_CapabilitiesType, _wmsxml_ti_xs_wmsxml_string2, WmsXml.TypeInfo.MemberFlags.IsAttribute, 0, 1),
 				new WmsXml.TypeInfo.MemberInfo(binder, string.Empty, "updateSequence", _wmsxml_ti_wms_wmsxml_WMS_CapabilitiesType, _wmsxml_ti_xs_wmsxml_string2, WmsXml.TypeInfo.MemberFlags.IsAttribute, 0, 1),
 				new WmsXml.TypeInfo.MemberInfo(binder, "http://www.opengis.net/ogc/1.3.0", "Service", _wmsxml_ti_wms_wmsxml_WMS_CapabilitiesType, _wmsxml_ti_wms_wmsxml_ServiceType, WmsXml.TypeInfo.MemberFlags.None, 1, 1),
 				new WmsXml.TypeInfo.MemberInfo(binder, "http://www.opengis.net/ogc/1.3.0", "Capability", _wmsxml_ti_wms_wmsxml_WMS_CapabilitiesType, _wmsxml_ti_wms_wmsxml_CapabilityType, WmsXml.TypeInfo.MemberFlags.None, 1, 1),

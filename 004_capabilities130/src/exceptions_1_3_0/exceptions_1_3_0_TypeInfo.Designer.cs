@@ -657,7 +657,7 @@ namespace exceptions_1_3_0
 
 				new global::WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "positiveInteger", global::exceptions_1_3_0.exceptions_1_3_0_TypeInfo._wmsxml_ti_xs_wmsxml_nonNegativeInteger, global::exceptions_1_3_0.exceptions_1_3_0_TypeInfo._wmsxml_mif_xs_wmsxml_positiveInteger, global::exceptions_1_3_0.exceptions_1_3_0_TypeInfo._wmsxml_mil_xs_wmsxml_positiveInteger, new global::WmsXml.TypeInfo.FacetInfo[]
 				{
-					new global::WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0),
+					new global::WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "1", 0),
 				}, global::WmsXml.TypeInfo.WhitespaceType.Unknown, global::WmsXml.Xml.Xs.DecimalFormatter),
 
 				// _wmsxml_ti_xs_wmsxml_short2

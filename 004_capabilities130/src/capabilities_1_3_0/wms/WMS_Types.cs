@@ -13,7 +13,7 @@ namespace capabilities_1_3_0.wms {
         /// Writes xsi:type with the name OperationType in the wms namespace, tagging the element
         /// with its schema type.
         /// </summary>
-        public void SetXsiType () { WmsXml.Xml.XmlTreeOperations.SetAttribute(this.Node, @"xsi", @"type", new System.Xml.XmlQualifiedName(@"OperationType", @"wms")); }
+        public void SetXsiType () { WmsXml.Xml.XmlTreeOperations.SetAttribute(this.Node, @"http://www.w3.org/2001/XMLSchema-instance", @"type", new System.Xml.XmlQualifiedName(@"OperationType", @"http://www.opengis.net/ogc/1.3.0")); }
 
         /// <summary>
         /// Member accessors are built here rather than at their field declarations because each one

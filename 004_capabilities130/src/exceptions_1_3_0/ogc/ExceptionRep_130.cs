@@ -104,11 +104,11 @@ public class exceptions_1_3_02: WmsXml.Xml.TypeBase {
 	/// XPath: .
 	/// </summary>
 	public void SaveToFile( string filename, bool prettyPrint, string encoding ) {
-		// Big-endian order is chosen only for "UTF-16" and a byte order mark only for "UCS-2",
-		// both compared without regard to case; every other name gets neither. For example
-		// "utf-16" gives big-endian without a mark, and "UCS-2" gives a mark in little-endian
-		// order.
-		SaveToFile( filename, prettyPrint, encoding, string.Compare(encoding,"UTF-16",true)==0, string.Compare(encoding,"UCS-2",true)==0 );
+		// Big-endian order is chosen only for "UTF-16BE" and a byte order mark only for "UTF-16"
+		// and "UCS-2", all compared without regard to case; every other name gets neither. For
+		// example "utf-16" gives a mark in little-endian order, and "UTF-16BE" gives big-endian
+		// without a mark.
+		SaveToFile( filename, prettyPrint, encoding, string.Compare(encoding,"UTF-16BE",true)==0, string.Compare(encoding,"UTF-16",true)==0 || string.Compare(encoding,"UCS-2",true)==0 );
 	}
 
 	/// <summary> 
@@ -157,9 +157,9 @@ public class exceptions_1_3_02: WmsXml.Xml.TypeBase {
 	/// XPath: .
 	/// </summary>
 	public byte[] SaveToBinary( bool prettyPrint, string encoding ) {
-		// Same mapping as the three-argument SaveToFile: "UTF-16" selects big-endian and "UCS-2"
-		// selects a byte order mark, case-insensitively.
-		return SaveToBinary( prettyPrint, encoding, string.Compare(encoding,"UTF-16",true)==0, string.Compare(encoding,"UCS-2",true)==0 );
+		// Same mapping as the three-argument SaveToFile: "UTF-16BE" selects big-endian, and "UTF-16"
+		// and "UCS-2" select a byte order mark, case-insensitively.
+		return SaveToBinary( prettyPrint, encoding, string.Compare(encoding,"UTF-16BE",true)==0, string.Compare(encoding,"UTF-16",true)==0 || string.Compare(encoding,"UCS-2",true)==0 );
 	}
 
 	/// <summary> 
@@ -230,10 +230,10 @@ public class exceptions_1_3_02: WmsXml.Xml.TypeBase {
 		// A root without a namespace takes the no-namespace form holding just the location;
 		// otherwise the value is a pair of namespace and location separated by a space.
 		if ( doc.DocumentElement.NamespaceURI == String.Empty ) {
-			schemaLocationAttribute = doc.CreateAttribute( "xsi", "noNamespaceSchemaLocation", "http://www.w3.org/2000/xmlns/" );
+			schemaLocationAttribute = doc.CreateAttribute( "xsi", "noNamespaceSchemaLocation", "http://www.w3.org/2001/XMLSchema-instance" );
 			schemaLocationAttribute.Value = schemaLocation;
 		} else {
-			schemaLocationAttribute = doc.CreateAttribute( "xsi", "schemaLocation", "http://www.w3.org/2000/xmlns/" );
+			schemaLocationAttribute = doc.CreateAttribute( "xsi", "schemaLocation", "http://www.w3.org/2001/XMLSchema-instance" );
 			// For example, namespace "urn:a" and location "a.xsd" give the value "urn:a a.xsd".
 			schemaLocationAttribute.Value = doc.DocumentElement.NamespaceURI + " " + schemaLocation;
 		}

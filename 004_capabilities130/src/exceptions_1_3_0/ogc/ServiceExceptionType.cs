@@ -51,9 +51,9 @@ namespace exceptions_1_3_0.ogc
 		///<summary>Set the xsi:type attribute to this object's type name</summary>
 		public void SetXsiType()
 		{
-			// The qualified name uses the wms namespace, not the schema namespace that the xs
-			// types use.
-			XmlTreeOperations.SetAttribute(this.Node,"http://www.w3.org/2001/XMLSchema-instance", "type", new XmlQualifiedName("ServiceExceptionType","http://www.opengis.net/wms"));
+			// The qualified name uses the exceptions schema namespace, not the XML Schema namespace
+			// that the xs types use.
+			XmlTreeOperations.SetAttribute(this.Node,"http://www.w3.org/2001/XMLSchema-instance", "type", new XmlQualifiedName("ServiceExceptionType","http://www.opengis.net/ogc"));
 		}
 		
 		#endregion

@@ -53,7 +53,7 @@ namespace exceptions_1_3_0.xs
 		public void SetXsiType()
 		{
 			// The qualified name uses the XML Schema namespace. ServiceExceptionType hides this
-			// method to write its own wms name.
+			// method to write its own ogc name.
 			XmlTreeOperations.SetAttribute(this.Node,"http://www.w3.org/2001/XMLSchema-instance", "type", new XmlQualifiedName("stringType","http://www.w3.org/2001/XMLSchema"));
 		}
 		
