@@ -47,18 +47,15 @@ namespace WMS
             BitmapData bmpdata = null;
             try
             {
-                Bitmap source = bmp;
-                if (source.PixelFormat == PixelFormat.Format32bppArgb)
+                if (bmp.PixelFormat == PixelFormat.Format32bppArgb)
                 {
-                    Bitmap pixels1 = bmp;
-                    int width = pixels1.Width;
-                    Bitmap pixels2 = bmp;
-                    int height = pixels2.Height;
+                    int width = bmp.Width;
+                    int height = bmp.Height;
                     int[] numArray = new int[width * height];
                     bmpdata = bmp.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.ReadWrite, bmp.PixelFormat);
-                    PngEncoder.CopyMemory(bmpdata, numArray, width, height);
-                    this.CorrectColorsFF(numArray, bgcolor, tolerance);
-                    this.CopyMemoryRev(bmpdata, numArray, width, height);
+                    CopyMemory(bmpdata, numArray, width, height);
+                    CorrectColorsFF(numArray, bgcolor, tolerance);
+                    CopyMemoryRev(bmpdata, numArray, width, height);
                 }
             }
             finally
@@ -78,11 +75,11 @@ namespace WMS
             int Height
             )
         {
-            long num1 = bmpd.Scan0.ToInt64();
+            long scan0 = bmpd.Scan0.ToInt64();
             for (int index = 0; index < Height; ++index)
             {
-                long num2 = num1 + Convert.ToInt64(index * bmpd.Stride);
-                Marshal.Copy(new IntPtr(num2), Pixels, index * Width, Width);
+                long row = scan0 + Convert.ToInt64(index * bmpd.Stride);
+                Marshal.Copy(new IntPtr(row), Pixels, index * Width, Width);
             }
         }
 
@@ -93,11 +90,11 @@ namespace WMS
             int Height
             )
         {
-            long num1 = bmpd.Scan0.ToInt64();
+            long scan0 = bmpd.Scan0.ToInt64();
             for (int index = 0; index < Height; ++index)
             {
-                long num2 = num1 + Convert.ToInt64(index * bmpd.Stride);
-                Marshal.Copy(Pixels, index * Width, new IntPtr(num2), Width);
+                long row = scan0 + Convert.ToInt64(index * bmpd.Stride);
+                Marshal.Copy(Pixels, index * Width, new IntPtr(row), Width);
             }
         }
 
@@ -110,25 +107,25 @@ namespace WMS
             byte Tolerance
             )
         {
-            int num1 = BgColor.ToArgb() & 16777215;
-            byte num2 = (byte)(num1 >> 16 & (int)byte.MaxValue);
-            byte num3 = (byte)(num1 >> 8 & (int)byte.MaxValue);
-            byte num4 = (byte)(num1 & (int)byte.MaxValue);
-            int num5 = (num4 < 2 ? num4 + 2 : num4 - 2) | (num3 < 2 ? num3 + 2 : num3 - 2) << 8 | (num2 < 2 ? num2 + 2 : num2 - 2) << 16;
+            int background = BgColor.ToArgb() & 16777215;
+            byte red = (byte)(background >> 16 & byte.MaxValue);
+            byte green = (byte)(background >> 8 & byte.MaxValue);
+            byte blue = (byte)(background & byte.MaxValue);
+            int nearBackground = (blue < 2 ? blue + 2 : blue - 2) | (green < 2 ? green + 2 : green - 2) << 8 | (red < 2 ? red + 2 : red - 2) << 16;
             int length = Pixels.Length;
             for (int index = 0; index < length; ++index)
             {
-                if ((long)((Pixels[index] & (long)uint.MaxValue) >> 24) < (long)(ulong)Tolerance)
+                if ((uint)Pixels[index] >> 24 < Tolerance)
                 {
-                    Pixels[index] = num1;
+                    Pixels[index] = background;
                 }
                 else
                 {
-                    int num6 = Pixels[index] | -16777216;
-                    if (Math.Abs((num6 & (int)byte.MaxValue) - (int)num4) <= 1 && Math.Abs((num6 >> 8 & (int)byte.MaxValue) - (int)num3) <= 1 && Math.Abs((num6 >> 16 & (int)byte.MaxValue) - (int)num2) <= 1)
-                        Pixels[index] = num5;
+                    int opaque = Pixels[index] | -16777216;
+                    if (Math.Abs((opaque & byte.MaxValue) - blue) <= 1 && Math.Abs((opaque >> 8 & byte.MaxValue) - green) <= 1 && Math.Abs((opaque >> 16 & byte.MaxValue) - red) <= 1)
+                        Pixels[index] = nearBackground;
                     else
-                        Pixels[index] = num6;
+                        Pixels[index] = opaque;
                 }
             }
         }

@@ -83,12 +83,12 @@ namespace WMS
             string[] bboxarr = regex.Split(bbox);
             RectangleF view = new RectangleF(float.Parse(bboxarr[0], provider), float.Parse(bboxarr[1], provider), float.Parse(bboxarr[2], provider) - float.Parse(bboxarr[0], provider), float.Parse(bboxarr[3], provider) - float.Parse(bboxarr[1], provider));
             Size size = new Size(int.Parse(width), int.Parse(height));
-            Color bg = System.Drawing.Color.FromArgb(
+            Color bg = Color.FromArgb(
                 int.Parse(
                 bgcolor.Trim().Substring(
                 bgcolor.Trim().StartsWith("0x") ? 2 : 0
                 ),
-                System.Globalization.NumberStyles.HexNumber));
+                NumberStyles.HexNumber));
             bool create_trans = bool.Parse(trans);
 
             // First we get the bitmap needed to render image map
@@ -105,7 +105,7 @@ namespace WMS
                 // Realiza la optimización 
                 if (draw_layers)
                 {
-                    PngEncoder.EncodePng(map, bg, (byte)85);
+                    PngEncoder.EncodePng(map, bg, 85);
                 }
                 using (MemoryStream mem = new MemoryStream())
                 {
