@@ -33,8 +33,7 @@ namespace WMSFromTile
 				LoadLayers(el[StringDecoder.n(-1599733183)], root);
 			}
 			// The returned names are the keys accepted by DrawLayer.
-			List<string> list = new List<string>(layers.Keys);
-			return list;
+			return new List<string>(layers.Keys);
 		}
 
 		public void SetCapabilities(LayerType.MemberElement_Layer Layers)
@@ -52,41 +51,30 @@ namespace WMSFromTile
 			{
 				throw new WmsException(WmsException.ExceptionCodes.LayerNotDefined, string.Format(StringDecoder.n(-1599733132), Layer, StringDecoder.n(-1599733093)));
 			}
-			Dictionary<string, TileLayerBase> dictionary = layers;
-			TileLayerBase layer = dictionary[Layer];
+			TileLayerBase layer = layers[Layer];
 			// The CRS match is case-insensitive and ignores whitespace around the requested value.
 			// Any other CRS is rejected with InvalidCRS.
 			if (CRS.Trim().ToLower() == layer.GetCrs().ToLower())
 			{
 				Transparent = false;
-				TemplateTileLayer tileLayer;
 				if (!(layer is StaticTileLayer))
 				{
-					tileLayer = layer as TemplateTileLayer;
+					TemplateTileLayer tileLayer = layer as TemplateTileLayer;
 					Transparent = tileLayer.IsTransparent();
-					float left = Bound.Left;
 					RectangleF layerBox = tileLayer.GetBoundingBox();
-					float num = left - layerBox.Left;
-					RectangleF layerBox2 = tileLayer.GetBoundingBox();
 					// The request is moved into layer-relative coordinates with Y measured down
 					// from the layer's Bottom edge. Tile rows are counted from there, and the tile
 					// index math below relies on this origin.
-					RectangleF requestBox = new RectangleF(num, layerBox2.Bottom - Bound.Bottom, Bound.Width, Bound.Height);
-					Size size = new Size(bm.Width, bm.Height);
-					SizeF resolution = new SizeF(requestBox.Width / (float)size.Width, requestBox.Height / (float)size.Height);
-					RectangleF layerBox3 = tileLayer.GetBoundingBox();
-					float width = layerBox3.Width;
+					RectangleF requestBox = new RectangleF(Bound.Left - layerBox.Left, layerBox.Bottom - Bound.Bottom, Bound.Width, Bound.Height);
+					SizeF resolution = new SizeF(requestBox.Width / bm.Width, requestBox.Height / bm.Height);
 					Size tileSize = tileLayer.GetTileSize();
-					double val = Math.Log(width / (float)tileSize.Width / resolution.Width, 2.0);
-					RectangleF layerBox4 = tileLayer.GetBoundingBox();
-					float height = layerBox4.Height;
-					Size tileSize2 = tileLayer.GetTileSize();
+					double widthZoom = Math.Log(layerBox.Width / tileSize.Width / resolution.Width, 2.0);
 					// Zoom is the level at which one tile pixel matches one output pixel:
 					// log2(layer extent / tile pixels / request units per pixel). Both axes are
 					// tried and the smaller is kept. Example: width 40075016 with 256-pixel tiles
 					// gives 156543.03 units per pixel at level 0. A request at 152.87 units per
 					// pixel gives log2(1024) = 10.
-					double zoom = Math.Min(val, Math.Log(height / (float)tileSize2.Height / resolution.Height, 2.0));
+					double zoom = Math.Min(widthZoom, Math.Log(layerBox.Height / tileSize.Height / resolution.Height, 2.0));
 					int level = (int)Math.Round(zoom);
 					// A zoom within 0.001 of a whole number is taken as exact, so float noise does
 					// not push the level up or down by one. Otherwise the layer's rounding flag
@@ -106,32 +94,30 @@ namespace WMSFromTile
 					{
 						level = tileLayer.GetMaxLevel();
 					}
-					RectangleF layerBox5 = tileLayer.GetBoundingBox();
 					// Each level halves the tile extent. At level 10, 40075016 / 1024 ≈ 39135.76
 					// units per tile.
-					float tileWidth = layerBox5.Width / (float)Math.Pow(2.0, level);
-					RectangleF layerBox6 = tileLayer.GetBoundingBox();
-					SizeF tileExtent = new SizeF(tileWidth, layerBox6.Height / (float)Math.Pow(2.0, level));
-					Point point = default(Point);
-					Point point2 = default(Point);
+					float tileWidth = layerBox.Width / (float)Math.Pow(2.0, level);
+					SizeF tileExtent = new SizeF(tileWidth, layerBox.Height / (float)Math.Pow(2.0, level));
+					Point firstTile = default(Point);
+					Point lastTile = default(Point);
 					Dictionary<Point, object> tiles = new Dictionary<Point, object>();
 					// The casts truncate toward zero, so a request starting left of or above the
 					// layer origin gives index 0 rather than -1.
-					point.X = (int)(requestBox.Left / tileExtent.Width);
-					point.Y = (int)(requestBox.Top / tileExtent.Height);
+					firstTile.X = (int)(requestBox.Left / tileExtent.Width);
+					firstTile.Y = (int)(requestBox.Top / tileExtent.Height);
 					// When the right or bottom edge lands exactly on a tile boundary, the index is
 					// reduced by one so no empty extra column or row is fetched. Example: right =
 					// 78271.52 with tile width 39135.76 gives 2 exactly, so the last column is 1.
-					point2.X = (int)(requestBox.Right / tileExtent.Width) - ((requestBox.Right % tileExtent.Width != 0f) ? 0 : 1);
-					point2.Y = (int)(requestBox.Bottom / tileExtent.Height) - ((requestBox.Bottom % tileExtent.Height != 0f) ? 0 : 1);
-					for (int i = point.X; i <= point2.X; i++)
+					lastTile.X = (int)(requestBox.Right / tileExtent.Width) - ((requestBox.Right % tileExtent.Width != 0f) ? 0 : 1);
+					lastTile.Y = (int)(requestBox.Bottom / tileExtent.Height) - ((requestBox.Bottom % tileExtent.Height != 0f) ? 0 : 1);
+					for (int i = firstTile.X; i <= lastTile.X; i++)
 					{
-						for (int j = point.Y; j <= point2.Y; j++)
+						for (int j = firstTile.Y; j <= lastTile.Y; j++)
 						{
 							tiles.Add(new Point(i, j), null);
 						}
 					}
-					DrawTiles(bm, tileLayer, point, tiles, level, resolution, requestBox);
+					DrawTiles(bm, tileLayer, firstTile, tiles, level, resolution, requestBox);
 					return;
 				}
 				// A layer that is not a TemplateTileLayer is drawn by walking its children.
@@ -150,12 +136,11 @@ namespace WMSFromTile
 		{
 			foreach (XmlNode childNode in parentElement.ChildNodes)
 			{
-				XmlElement xmlElement;
 				if (!(childNode is XmlElement))
 				{
 					continue;
 				}
-				xmlElement = (childNode as XmlElement);
+				XmlElement xmlElement = childNode as XmlElement;
 				// The title attribute is required, and a missing one throws
 				// NullReferenceException. The abstract falls back to the title.
 				string title = xmlElement.Attributes[StringDecoder.n(-1599733071)].Value;
@@ -253,13 +238,13 @@ namespace WMSFromTile
 				layerType.Title.Append().Value = layer.GetTitle();
 				layerType.Abstract2.Append().Value = layer.GetAbstract();
 				layerType.CRS.Append().Value = tileLayer.GetCrs();
-				EX_GeographicBoundingBoxType eX_GeographicBoundingBoxType = layerType.EX_GeographicBoundingBox.Append();
-				eX_GeographicBoundingBoxType.westBoundLongitude.Append().Value = tileLayer.GetGeographicBoundingBox().Left;
-				eX_GeographicBoundingBoxType.eastBoundLongitude.Append().Value = tileLayer.GetGeographicBoundingBox().Right;
+				EX_GeographicBoundingBoxType geographicBox = layerType.EX_GeographicBoundingBox.Append();
+				geographicBox.westBoundLongitude.Append().Value = tileLayer.GetGeographicBoundingBox().Left;
+				geographicBox.eastBoundLongitude.Append().Value = tileLayer.GetGeographicBoundingBox().Right;
 				// The south bound uses Top and the north bound uses Bottom, because RectangleF.Top
 				// is the minimum Y value.
-				eX_GeographicBoundingBoxType.southBoundLatitude.Append().Value = tileLayer.GetGeographicBoundingBox().Top;
-				eX_GeographicBoundingBoxType.northBoundLatitude.Append().Value = tileLayer.GetGeographicBoundingBox().Bottom;
+				geographicBox.southBoundLatitude.Append().Value = tileLayer.GetGeographicBoundingBox().Top;
+				geographicBox.northBoundLatitude.Append().Value = tileLayer.GetGeographicBoundingBox().Bottom;
 				BoundingBoxType boundingBoxType = layerType.BoundingBox.Append();
 				boundingBoxType.CRS.Value = tileLayer.GetCrs();
 				boundingBoxType.minx.Value = tileLayer.GetBoundingBox().Left;
@@ -286,7 +271,6 @@ namespace WMSFromTile
 		/// </summary>
 		private void DrawGroup(LayerBase layer, Bitmap bitmap, RectangleF bound, string styles, string crs, Color bgColor, ref bool transparent)
 		{
-			TemplateTileLayer tileLayer;
 			if (!(layer is TemplateTileLayer))
 			{
 				foreach (LayerBase item in layer.GetChildren())
@@ -295,7 +279,7 @@ namespace WMSFromTile
 				}
 				return;
 			}
-			tileLayer = (layer as TemplateTileLayer);
+			TemplateTileLayer tileLayer = layer as TemplateTileLayer;
 			bool childTransparent;
 			DrawLayer(bitmap, out childTransparent, bound, tileLayer.GetName(), styles, crs, bgColor);
 			// The value is OR-ed in so that an opaque child drawn later cannot clear transparency
@@ -312,11 +296,7 @@ namespace WMSFromTile
 			WebResponse response = null;
 			try
 			{
-				TemplateTileLayer layer = tileLayer;
-				int x = tileX;
-				int y = tileY;
-				int l = tileLevel;
-				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(layer.GetTileUrl(x, y, l));
+				HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(tileLayer.GetTileUrl(tileX, tileY, tileLevel));
 				httpWebRequest.UserAgent = StringDecoder.n(-1599732845);
 				if (proxy != null)
 				{
