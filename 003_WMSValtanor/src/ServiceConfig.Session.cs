@@ -9,7 +9,7 @@ internal sealed partial class ServiceConfig
   /// the request's credentials, through the proxy when one is set. The answer's body is the
   /// session; it is kept together with the day it was opened on.
   /// </summary>
-  private void aq()
+  private void OpenSession()
   {
     HttpWebRequest request = (HttpWebRequest) WebRequest.Create(this.server);
     request.Credentials = new NetworkCredential(this.user, this.key);
@@ -28,7 +28,7 @@ internal sealed partial class ServiceConfig
   public string GetSession()
   {
     if (DateTime.Now.Date > this.today)
-      this.aq();
+      this.OpenSession();
     return this.session;
   }
 

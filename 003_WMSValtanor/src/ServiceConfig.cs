@@ -24,7 +24,7 @@ internal sealed partial class ServiceConfig
     this.key = key;
     if (proxyAddress != null && proxyAddress != string.Empty)
       this.proxy = new WebProxy(proxyAddress);
-    // Runs after all fields are set, so aq sees the final server, user, key and proxy.
-    this.aq();
+    // Runs after all fields are set, so OpenSession sees the final server, user, key and proxy.
+    this.OpenSession();
   }
 }

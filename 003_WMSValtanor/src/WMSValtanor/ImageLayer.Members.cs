@@ -9,7 +9,7 @@ namespace WMSValtanor
       /// <summary>
       /// Whether the layer's images are transparent.
       /// </summary>
-      public bool ap()
+      public bool IsTransparent()
       {
         return this.transparent;
       }
@@ -17,7 +17,7 @@ namespace WMSValtanor
       /// <summary>
       /// Whether a fractional zoom is truncated rather than rounded up.
       /// </summary>
-      public bool au()
+      public bool RoundsDown()
       {
         return this.roundDown;
       }

@@ -2,7 +2,7 @@ namespace WMSValtanor
 {
   public partial class WMSValtanor
   {
-    private sealed partial class ImageLayer : WMSValtanor.ZoomLayer
+    private sealed partial class ImageLayer : ZoomLayer
     {
       private string urlTemplate;
       private bool transparent;

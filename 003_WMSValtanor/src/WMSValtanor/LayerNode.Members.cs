@@ -9,7 +9,7 @@ namespace WMSValtanor
       /// <summary>
       /// The title.
       /// </summary>
-      public string ae()
+      public string GetTitle()
       {
         return this.title;
       }
@@ -17,7 +17,7 @@ namespace WMSValtanor
       /// <summary>
       /// The abstract.
       /// </summary>
-      public string af()
+      public string GetAbstract()
       {
         return this.abstractText;
       }
@@ -25,7 +25,7 @@ namespace WMSValtanor
       /// <summary>
       /// The child list itself, so the loader can add to it.
       /// </summary>
-      public List<WMSValtanor.LayerNode> ar()
+      public List<LayerNode> GetChildren()
       {
         return this.children;
       }

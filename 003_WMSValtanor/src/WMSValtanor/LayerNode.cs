@@ -8,7 +8,7 @@ namespace WMSValtanor
     {
       private string title;
       private string abstractText;
-      private List<WMSValtanor.LayerNode> children;
+      private List<LayerNode> children;
 
       private LayerNode()
       {
@@ -19,7 +19,7 @@ namespace WMSValtanor
       /// </summary>
       public LayerNode(string title, string abstractText)
       {
-        this.children = new List<WMSValtanor.LayerNode>();
+        this.children = new List<LayerNode>();
         this.title = title;
         this.abstractText = abstractText;
       }

@@ -5,7 +5,7 @@ namespace WMSValtanor
     /// <summary>
     /// A named layer with no image source; drawing it draws the ImageLayers nested under it.
     /// </summary>
-    private sealed class PlainLayer : WMSValtanor.ZoomLayer
+    private sealed class PlainLayer : ZoomLayer
     {
       public PlainLayer(string title, string abstractText, string name, int minZoom, int maxZoom)
         : base(title, abstractText, name, minZoom, maxZoom)

@@ -5,7 +5,7 @@ namespace WMSValtanor
     /// <summary>
     /// Used for grouping and for the root; it has no name and is never drawable.
     /// </summary>
-    private sealed class SimpleLayer : WMSValtanor.LayerNode
+    private sealed class SimpleLayer : LayerNode
     {
       public SimpleLayer(string title, string abstractText)
         : base(title, abstractText)

@@ -12,11 +12,11 @@ namespace WMSValtanor
     /// falls inside area, one pixel per resolution units on each axis. A tile the server does
     /// not have (404) is left out; every other error is rethrown.
     /// </summary>
-    private void aa(Bitmap bm, WMSValtanor.ImageLayer layer, Point firstTile, Dictionary<Point, object> tiles, int zoom, SizeF resolution, RectangleF area)
+    private void DrawTiles(Bitmap bm, ImageLayer layer, Point firstTile, Dictionary<Point, object> tiles, int zoom, SizeF resolution, RectangleF area)
     {
       // Tiles are 40075016/2^zoom units square and counted from the world's top-left corner,
       // like area: tile (x, y) spans x to x + 1 tiles across and y to y + 1 tiles down.
-      double extent = 40075016.0 / Math.Pow(2.0, (double) zoom);
+      double extent = 40075016.0 / Math.Pow(2.0, zoom);
       float tileWidth = (float) (extent / resolution.Width);
       float tileHeight = (float) (extent / resolution.Height);
       // Pixel position of the first tile's top-left corner; it is left of or above the bitmap

@@ -13,11 +13,11 @@ namespace WMSValtanor
     /// <summary>
     /// Keyed by layer name; Dictionary.Add throws on a duplicate name during Init.
     /// </summary>
-    private Dictionary<string, WMSValtanor.ZoomLayer> layers = new Dictionary<string, WMSValtanor.ZoomLayer>();
+    private Dictionary<string, ZoomLayer> layers = new Dictionary<string, ZoomLayer>();
     /// <summary>
     /// Invisible root whose children become the top-level layers reported in the capabilities.
     /// </summary>
-    private WMSValtanor.SimpleLayer rootLayer = new WMSValtanor.SimpleLayer(StringTable.v(1407848139), StringTable.v(1407848139));
+    private SimpleLayer rootLayer = new SimpleLayer(StringTable.v(1407848139), StringTable.v(1407848139));
 
     public WMSValtanor()
     {
@@ -35,7 +35,7 @@ namespace WMSValtanor
       return new List<string>(this.layers.Keys);
     }
 
-    private void LoadLayers(XmlElement element, WMSValtanor.LayerNode parent)
+    private void LoadLayers(XmlElement element, LayerNode parent)
     {
       // Walks the configuration tree recursively; non-element nodes such as comments and text are
       // skipped.
@@ -44,7 +44,7 @@ namespace WMSValtanor
         if (!(node is XmlElement))
           continue;
         XmlElement child = node as XmlElement;
-        WMSValtanor.LayerNode layer;
+        LayerNode layer;
         // An element with a name attribute becomes a drawable ZoomLayer; without one it is only a
         // grouping node. A second attribute then chooses between ImageLayer and PlainLayer.
         if (child.Attributes[StringTable.v(1407847919)] != null)
@@ -52,17 +52,17 @@ namespace WMSValtanor
           // The abstract defaults to the title; the zoom range defaults to 0 through int.MaxValue.
           // A non-numeric value makes int.Parse throw.
           if (child.Attributes[StringTable.v(1407847828)] == null)
-            layer = new WMSValtanor.PlainLayer(child.Attributes[StringTable.v(1407847926)].Value, child.Attributes[StringTable.v(1407847810)] == null ? child.Attributes[StringTable.v(1407847926)].Value : child.Attributes[StringTable.v(1407847810)].Value, child.Attributes[StringTable.v(1407847919)].Value, child.Attributes[StringTable.v(1407847838)] == null ? 0 : int.Parse(child.Attributes[StringTable.v(1407847838)].Value), child.Attributes[StringTable.v(1407847851)] == null ? int.MaxValue : int.Parse(child.Attributes[StringTable.v(1407847851)].Value));
+            layer = new PlainLayer(child.Attributes[StringTable.v(1407847926)].Value, child.Attributes[StringTable.v(1407847810)] == null ? child.Attributes[StringTable.v(1407847926)].Value : child.Attributes[StringTable.v(1407847810)].Value, child.Attributes[StringTable.v(1407847919)].Value, child.Attributes[StringTable.v(1407847838)] == null ? 0 : int.Parse(child.Attributes[StringTable.v(1407847838)].Value), child.Attributes[StringTable.v(1407847851)] == null ? int.MaxValue : int.Parse(child.Attributes[StringTable.v(1407847851)].Value));
           else
-            layer = new WMSValtanor.ImageLayer(child.Attributes[StringTable.v(1407847926)].Value, child.Attributes[StringTable.v(1407847810)] == null ? child.Attributes[StringTable.v(1407847926)].Value : child.Attributes[StringTable.v(1407847810)].Value, child.Attributes[StringTable.v(1407847919)].Value, child.Attributes[StringTable.v(1407847828)].Value, child.Attributes[StringTable.v(1407847860)] != null && bool.Parse(child.Attributes[StringTable.v(1407847860)].Value), child.Attributes[StringTable.v(1407847838)] == null ? 0 : int.Parse(child.Attributes[StringTable.v(1407847838)].Value), child.Attributes[StringTable.v(1407847851)] == null ? int.MaxValue : int.Parse(child.Attributes[StringTable.v(1407847851)].Value), child.Attributes[StringTable.v(1407848005)] != null && bool.Parse(child.Attributes[StringTable.v(1407848005)].Value));
-          this.layers.Add(((WMSValtanor.ZoomLayer) layer).aj(), (WMSValtanor.ZoomLayer) layer);
+            layer = new ImageLayer(child.Attributes[StringTable.v(1407847926)].Value, child.Attributes[StringTable.v(1407847810)] == null ? child.Attributes[StringTable.v(1407847926)].Value : child.Attributes[StringTable.v(1407847810)].Value, child.Attributes[StringTable.v(1407847919)].Value, child.Attributes[StringTable.v(1407847828)].Value, child.Attributes[StringTable.v(1407847860)] != null && bool.Parse(child.Attributes[StringTable.v(1407847860)].Value), child.Attributes[StringTable.v(1407847838)] == null ? 0 : int.Parse(child.Attributes[StringTable.v(1407847838)].Value), child.Attributes[StringTable.v(1407847851)] == null ? int.MaxValue : int.Parse(child.Attributes[StringTable.v(1407847851)].Value), child.Attributes[StringTable.v(1407848005)] != null && bool.Parse(child.Attributes[StringTable.v(1407848005)].Value));
+          this.layers.Add(((ZoomLayer) layer).GetName(), (ZoomLayer) layer);
         }
         else
         {
           string title = child.Attributes[StringTable.v(1407847926)].Value;
-          layer = new WMSValtanor.SimpleLayer(title, child.Attributes[StringTable.v(1407847810)] == null ? child.Attributes[StringTable.v(1407847926)].Value : child.Attributes[StringTable.v(1407847810)].Value);
+          layer = new SimpleLayer(title, child.Attributes[StringTable.v(1407847810)] == null ? child.Attributes[StringTable.v(1407847926)].Value : child.Attributes[StringTable.v(1407847810)].Value);
         }
-        parent.ar().Add(layer);
+        parent.GetChildren().Add(layer);
         // Children of every element, drawable or not, are loaded under it, so groups can nest at
         // any depth.
         this.LoadLayers(child, layer);
@@ -71,7 +71,7 @@ namespace WMSValtanor
 
     public void SetCapabilities(LayerType.MemberElement_Layer Layers)
     {
-      foreach (WMSValtanor.LayerNode node in this.rootLayer.ar())
+      foreach (LayerNode node in this.rootLayer.GetChildren())
       {
         LayerType layerType = Layers.Append();
         this.AppendLayer(node, layerType);
@@ -82,14 +82,14 @@ namespace WMSValtanor
     /// Drawable layers report a name, the whole-world bounds and the projected extent; grouping
     /// nodes report only title and abstract.
     /// </summary>
-    private void AppendLayer(WMSValtanor.LayerNode node, LayerType layerType)
+    private void AppendLayer(LayerNode node, LayerType layerType)
     {
-      WMSValtanor.ZoomLayer zoomLayer = node as WMSValtanor.ZoomLayer;
+      ZoomLayer zoomLayer = node as ZoomLayer;
       if (zoomLayer != null)
       {
-        layerType.Name.Append().Value = zoomLayer.aj();
-        layerType.Title.Append().Value = node.ae();
-        layerType.Abstract2.Append().Value = node.af();
+        layerType.Name.Append().Value = zoomLayer.GetName();
+        layerType.Title.Append().Value = node.GetTitle();
+        layerType.Abstract2.Append().Value = node.GetAbstract();
         layerType.CRS.Append().Value = StringTable.v(1407848023);
         EX_GeographicBoundingBoxType geographicBox = layerType.EX_GeographicBoundingBox.Append();
         geographicBox.westBoundLongitude.Append().Value = -180.0;
@@ -107,10 +107,10 @@ namespace WMSValtanor
       }
       else
       {
-        layerType.Title.Append().Value = node.ae();
-        layerType.Abstract2.Append().Value = node.af();
+        layerType.Title.Append().Value = node.GetTitle();
+        layerType.Abstract2.Append().Value = node.GetAbstract();
       }
-      foreach (WMSValtanor.LayerNode child in node.ar())
+      foreach (LayerNode child in node.GetChildren())
       {
         LayerType childType = layerType.Layer.Append();
         this.AppendLayer(child, childType);
@@ -126,40 +126,39 @@ namespace WMSValtanor
       if (CRS.Trim().ToLower() != StringTable.v(1407848023).ToLower())
         throw new WmsException(WmsException.ExceptionCodes.InvalidCRS);
       Transparent = false;
-      WMSValtanor.ZoomLayer layer = this.layers[Layer];
-      if (layer is WMSValtanor.PlainLayer)
+      ZoomLayer layer = this.layers[Layer];
+      if (layer is PlainLayer)
       {
         // A PlainLayer draws every ImageLayer beneath it in turn onto the same bitmap.
         this.DrawGroup(layer, bm, Bound, Styles, CRS, BgColor, ref Transparent);
         return;
       }
-      WMSValtanor.ImageLayer imageLayer = layer as WMSValtanor.ImageLayer;
-      Transparent = imageLayer.ap();
+      ImageLayer imageLayer = layer as ImageLayer;
+      Transparent = imageLayer.IsTransparent();
       // Shifts the origin to the top-left corner of the world with y growing downward; a box
       // starting at x=-20037508 gives Left=0.
       RectangleF area = new RectangleF(Bound.Left + 20037508f, 20037508f - Bound.Bottom, Bound.Width, Bound.Height);
-      Size pixelSize = new Size(bm.Width, bm.Height);
-      SizeF resolution = new SizeF(area.Width / pixelSize.Width, area.Height / pixelSize.Height);
+      SizeF resolution = new SizeF(area.Width / bm.Width, area.Height / bm.Height);
       // 156543.03 is the resolution at zoom 0. The smaller of the two axis zooms is used, so the
       // coarser axis decides.
-      double exactZoom = Math.Min(Math.Log((double) (156543.03f / resolution.Width), 2.0), Math.Log((double) (156543.03f / resolution.Height), 2.0));
+      double exactZoom = Math.Min(Math.Log(156543.03f / resolution.Width, 2.0), Math.Log(156543.03f / resolution.Height, 2.0));
       int zoom = (int) Math.Round(exactZoom);
       // A value within 0.001 of a whole number is snapped to it. Otherwise the layer setting
       // rounds down (2.6 becomes 2) or up (2.6 becomes 3).
       if (!(Math.Abs(zoom - exactZoom) < 0.001))
       {
-        if (imageLayer.au())
+        if (imageLayer.RoundsDown())
           zoom = (int) exactZoom;
         else
           zoom = (int) Math.Ceiling(exactZoom);
       }
       // The result is clamped to the layer's own zoom range.
-      if (zoom < imageLayer.at())
-        zoom = imageLayer.at();
-      else if (zoom > imageLayer.ak())
-        zoom = imageLayer.ak();
+      if (zoom < imageLayer.GetMinZoom())
+        zoom = imageLayer.GetMinZoom();
+      else if (zoom > imageLayer.GetMaxZoom())
+        zoom = imageLayer.GetMaxZoom();
       // At zoom 2 a tile spans 40075016/4 = 10018754 units.
-      SizeF tileSize = new SizeF(40075016f / (float) Math.Pow(2.0, (double) zoom), 40075016f / (float) Math.Pow(2.0, (double) zoom));
+      SizeF tileSize = new SizeF(40075016f / (float) Math.Pow(2.0, zoom), 40075016f / (float) Math.Pow(2.0, zoom));
       Point firstTile = new Point();
       Point lastTile = new Point();
       Dictionary<Point, object> tiles = new Dictionary<Point, object>();
@@ -174,20 +173,20 @@ namespace WMSValtanor
         for (int y = firstTile.Y; y <= lastTile.Y; y++)
           tiles.Add(new Point(x, y), null);
       }
-      this.aa(bm, imageLayer, firstTile, tiles, zoom, resolution, area);
+      this.DrawTiles(bm, imageLayer, firstTile, tiles, zoom, resolution, area);
     }
 
-    private void DrawGroup(WMSValtanor.LayerNode node, Bitmap bm, RectangleF bound, string styles, string crs, Color bgColor, ref bool transparent)
+    private void DrawGroup(LayerNode node, Bitmap bm, RectangleF bound, string styles, string crs, Color bgColor, ref bool transparent)
     {
       // Recursion through DrawLayer; the result is transparent if any drawn layer is.
-      if (node is WMSValtanor.ImageLayer)
+      if (node is ImageLayer)
       {
         bool layerTransparent;
-        this.DrawLayer(bm, out layerTransparent, bound, ((WMSValtanor.ImageLayer) node).aj(), styles, crs, bgColor);
+        this.DrawLayer(bm, out layerTransparent, bound, ((ImageLayer) node).GetName(), styles, crs, bgColor);
         transparent = transparent | layerTransparent;
         return;
       }
-      foreach (WMSValtanor.LayerNode child in node.ar())
+      foreach (LayerNode child in node.GetChildren())
         this.DrawGroup(child, bm, bound, styles, crs, bgColor, ref transparent);
     }
   }

@@ -7,7 +7,7 @@ namespace WMSValtanor
       /// <summary>
       /// The name.
       /// </summary>
-      public string aj()
+      public string GetName()
       {
         return this.name;
       }
@@ -15,7 +15,7 @@ namespace WMSValtanor
       /// <summary>
       /// The smallest zoom.
       /// </summary>
-      public int at()
+      public int GetMinZoom()
       {
         return this.minZoom;
       }
@@ -23,7 +23,7 @@ namespace WMSValtanor
       /// <summary>
       /// The largest zoom.
       /// </summary>
-      public int ak()
+      public int GetMaxZoom()
       {
         return this.maxZoom;
       }

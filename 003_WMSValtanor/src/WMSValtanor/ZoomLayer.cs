@@ -2,7 +2,7 @@ namespace WMSValtanor
 {
   public partial class WMSValtanor
   {
-    private abstract partial class ZoomLayer : WMSValtanor.LayerNode
+    private abstract partial class ZoomLayer : LayerNode
     {
       /// <summary>
       /// The name is the key in the layer table and the name reported in the capabilities.
