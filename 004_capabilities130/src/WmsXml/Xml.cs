@@ -89,18 +89,6 @@ namespace WmsXml.Xml
 			}
 			return -1;
 		}
-
-		public abstract class IterComplexType_ : XmlIteratorBase
-		{
-			protected IterComplexType_(System.Collections.IEnumerator enumerator) : base(enumerator)
-			{
-			}
-
-			protected object cb()
-			{
-				return enumerator.Current;
-			}
-		}
 	}
 
 	/// <summary>

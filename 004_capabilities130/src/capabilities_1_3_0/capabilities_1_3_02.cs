@@ -3,7 +3,6 @@ using System.Collections;
 using WmsXml;
 using WmsXml.Xml;
 using WmsXml.TypeInfo;
-using WmsXml.Util;
 
 
 
@@ -24,7 +23,7 @@ namespace capabilities_1_3_0
 				/// <summary>
 				/// Appends new <b>StyleSheetURL</b> element to the collection.</summary>
 				public StyleSheetURLType Append() {
-					return new StyleSheetURLType(this.hy.CreateElement(this.hz));
+					return new StyleSheetURLType(this.owner.CreateElement(this.info));
 				}
 				/// <summary>
 				/// Determines if collection is empty.</summary>
@@ -42,30 +41,30 @@ namespace capabilities_1_3_0
 						// This class keeps no element list of its own. Every count, read and
 						// removal goes back to the XML tree, so changes made through any other
 						// wrapper of the same node are seen at once.
-						return this.hy.CountElement(this.hz);
+						return this.owner.CountElement(this.info);
 					}
 				}
 				/// <summary>
 				/// Removes all elements in this enumerable instance</summary>
 				public void Remove() {
-					this.hy.RemoveElement(this.hz);
+					this.owner.RemoveElement(this.info);
 				}
 				/// <summary>
 				/// Removes element at the specified index.</summary>
 				public void RemoveAt(int index) {
-					this.hy.RemoveElementAt(this.hz, index);
+					this.owner.RemoveElementAt(this.info, index);
 				}
 				/// <summary>
 				/// Gets the enumerator over values of the enumerable instance.</summary>
 				public System.Collections.IEnumerator GetEnumerator() {
-					// The enumerator covers the elements present under this.hy.Node when
+					// The enumerator covers the elements present under this.owner.Node when
 					// GetEnumerator is called. Each item it yields is wrapped by
-					// StyleSheetURLType.bj, not returned as the raw node.
-					return new StyleSheetURLType.bj( WmsXml.Xml.XmlTreeOperations.GetElements( this.hy.Node, this.hz ).GetEnumerator() );
+					// StyleSheetURLType.Enumerator, not returned as the raw node.
+					return new StyleSheetURLType.Enumerator( WmsXml.Xml.XmlTreeOperations.GetElements( this.owner.Node, this.info ).GetEnumerator() );
 				}
 				/// <summary>
 				/// Metadata about element.</summary>
-				public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element( this.hz ); } }
+				public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element( this.info ); } }
 			}
 			/// <summary>
 			/// Enables access to <b>StyleURL</b> elements.</summary>

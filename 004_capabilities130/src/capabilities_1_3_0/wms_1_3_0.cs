@@ -48,7 +48,7 @@ namespace capabilities_1_3_0
 				/// Turns raw nodes from the inner enumerator into new wrappers, so each Current
 				/// read gives a fresh object over the same node.
 				/// </summary>
-				internal sealed class Enumerator : ElementEnumerator {
+				internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
 					public  Enumerator(System.Collections.IEnumerator inner) : base(inner){}
 					public override object Current{
 						get{
@@ -205,7 +205,7 @@ namespace capabilities_1_3_0
     		public System.Collections.IEnumerator GetEnumerator(){
     			// Enumeration yields online-resource wrappers built lazily from the current child
     			// nodes.
-    			return new OnlineResourceType.be(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
+    			return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info{
@@ -250,7 +250,7 @@ namespace capabilities_1_3_0
 					this.Capability = new MemberElement_Capability(this, capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_WMS_CapabilitiesType_wmsxml_Capability]);
 				}
 
-				internal sealed class Enumerator : ElementEnumerator {
+				internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
 					public  Enumerator(System.Collections.IEnumerator inner) : base(inner){}
 					public override object Current{
 						get{
@@ -399,7 +399,7 @@ namespace capabilities_1_3_0
 		    		}
 		    		public System.Collections.IEnumerator GetEnumerator(){
 		    			// Lazily wraps each Capability node during enumeration.
-		    			return new CapabilityType.ah(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
+		    			return new CapabilityType.Enumerator(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 					}
 
 					public WmsXml.Xml.Meta.Element Info{
@@ -468,7 +468,7 @@ namespace capabilities_1_3_0
 		    		}
 		    		public System.Collections.IEnumerator GetEnumerator(){
 		    			// Lazily wraps each Service node during enumeration.
-		    			return new ServiceType.bi(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
+		    			return new ServiceType.Enumerator(XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator());
 					}
 
 					public WmsXml.Xml.Meta.Element Info{

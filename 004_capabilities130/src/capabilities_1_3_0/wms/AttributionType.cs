@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using WmsXml.Xml;
 using WmsXml.Xml.Meta;
 using WmsXml.TypeInfo;
-using WmsXml.Runtime;
-using WmsXml.Util;
-using WmsXml.Exceptions;
 namespace capabilities_1_3_0.wms 
 {
 	// IMPLEMENTATION
@@ -205,7 +202,7 @@ namespace capabilities_1_3_0.wms
 			}
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new OnlineResourceType.be(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
+				return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
 			}
 			public Element Info
 			{
@@ -294,7 +291,7 @@ namespace capabilities_1_3_0.wms
 		/// Turns an enumerator over nodes into one that yields AttributionType; every Current read
 		/// builds a fresh wrapper over the same node.
 		/// </summary>
-		internal sealed class Enumerator : e
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(System.Collections.IEnumerator init) : base(init)
 			{
@@ -305,7 +302,7 @@ namespace capabilities_1_3_0.wms
 				{
 					// The cast fails if the inner enumerator yields anything other than an
 					// XmlNode.
-					return new AttributionType((XmlNode)cb());
+					return new AttributionType((XmlNode)CurrentNode());
 				}
 			}
 		}

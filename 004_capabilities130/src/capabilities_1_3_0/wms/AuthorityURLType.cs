@@ -5,9 +5,6 @@ using System.Collections.Generic;
 using WmsXml.Xml;
 using WmsXml.Xml.Meta;
 using WmsXml.TypeInfo;
-using WmsXml.Runtime;
-using WmsXml.Util;
-using WmsXml.Exceptions;
 namespace capabilities_1_3_0.wms 
 {
 	// IMPLEMENTATION
@@ -154,7 +151,7 @@ namespace capabilities_1_3_0.wms
 			}
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new OnlineResourceType.be(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
+				return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator());
 			}
 			public Element Info
 			{
@@ -168,7 +165,7 @@ namespace capabilities_1_3_0.wms
 		/// Yields AuthorityURLType wrappers over the nodes of the inner enumerator, building a new
 		/// wrapper on each read.
 		/// </summary>
-		internal sealed class Enumerator : e
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(System.Collections.IEnumerator init) : base(init)
 			{
@@ -177,7 +174,7 @@ namespace capabilities_1_3_0.wms
 			{
 				get
 				{
-					return new AuthorityURLType((XmlNode)cb());
+					return new AuthorityURLType((XmlNode)CurrentNode());
 				}
 			}
 		}

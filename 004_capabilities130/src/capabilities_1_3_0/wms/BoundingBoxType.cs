@@ -50,8 +50,8 @@ namespace capabilities_1_3_0.wms {
 	/// Current builds a new BoundingBoxType on each read, so two reads of the same position give
 	/// two distinct wrappers over one node; compare wrappers by their node, not by reference.
 	/// </summary>
-	internal sealed class af : e
-	{public af ( System.Collections.IEnumerator a ) : base ( a )
+	internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
+	{public Enumerator ( System.Collections.IEnumerator a ) : base ( a )
 	{
 	}
 
@@ -60,7 +60,7 @@ namespace capabilities_1_3_0.wms {
 	{
 	// The cast throws InvalidCastException if the item is not an XmlNode, so the enumerator passed
 	// in must yield only XmlNode items.
-	return new BoundingBoxType ( (System.Xml.XmlNode)cb(  )  ) ;
+	return new BoundingBoxType ( (System.Xml.XmlNode)CurrentNode()  ) ;
 	}
 	}
 	}

@@ -35,12 +35,12 @@ namespace capabilities_1_3_0.wms {
 		/// Enumerator that wraps each raw item from the inner enumerator in a new CapabilityType,
 		/// so every read of Current yields a fresh wrapper over the same node.
 		/// </summary>
-		internal sealed class ah: e {
-			public ah(IEnumerator a): base(a) {
+		internal sealed class Enumerator: WmsXml.Xml.NodeEnumerator {
+			public Enumerator(IEnumerator a): base(a) {
 			}
 			public override Object Current {
 				get {
-					return new CapabilityType((XmlNode) cb());
+					return new CapabilityType((XmlNode) CurrentNode());
 				}
 			}
 		}

@@ -50,15 +50,15 @@ namespace capabilities_1_3_0.wms
 			Country = new MemberElement_Country(this, capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_ContactAddressType_wmsxml_Country]);
 		}
 
-		internal sealed class ai : e
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
-			public ai(IEnumerator a) : base(a) { }
+			public Enumerator(IEnumerator a) : base(a) { }
 			public override object Current
 			{
 				// The enumerated item is cast straight to XmlNode and wrapped, so every item the
 				// base enumerator yields must be an XmlNode or Current throws
 				// InvalidCastException.
-				get { return new ContactAddressType((XmlNode)cb()); }
+				get { return new ContactAddressType((XmlNode)CurrentNode()); }
 			}
 		}
 

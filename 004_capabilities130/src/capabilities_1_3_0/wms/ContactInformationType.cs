@@ -59,7 +59,7 @@ namespace capabilities_1_3_0.wms {
                    /// ContactInformationType over the current node, letting containing types
                    /// enumerate contact sections as typed objects.
                    /// </summary>
-                   internal sealed class Enumerator : ElementEnumerator {
+                   internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
                         public Enumerator(System.Collections.IEnumerator inner):base(inner) {}
 
                         public override object Current {
@@ -144,7 +144,7 @@ namespace capabilities_1_3_0.wms {
                     // The enumerator reads the parent's children at the time GetEnumerator is
                     // called; adding or removing children while it is in use can change or break
                     // what it yields.
-                    return new ContactAddressType.ai(
+                    return new ContactAddressType.Enumerator(
                       XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()
                     );
                 }

@@ -74,7 +74,7 @@ namespace capabilities_1_3_0.wms
     /// Presents each node of an underlying enumeration as a DimensionType, so callers can iterate
     /// dimension entries without casting raw nodes.
     /// </summary>
-    internal sealed class Enumerator : e
+    internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
     {
       public Enumerator(System.Collections.IEnumerator a) : base(a)
       {
@@ -86,7 +86,7 @@ namespace capabilities_1_3_0.wms
         {
           // Each read of Current builds a fresh wrapper around the same node, so two reads return
           // distinct objects that edit the same XML.
-          return new DimensionType((System.Xml.XmlNode)cb());
+          return new DimensionType((System.Xml.XmlNode)CurrentNode());
         }
       }
     }

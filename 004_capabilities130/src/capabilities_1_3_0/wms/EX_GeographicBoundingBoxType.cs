@@ -61,7 +61,7 @@ public class EX_GeographicBoundingBoxType : WmsXml.Xml.TypeBase
 	/// Produces a fresh wrapper around each node on every read of Current, so two reads of the same
 	/// position give distinct objects over one node.
 	/// </summary>
-	internal sealed class Enumerator : NodeEnumerator
+	internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 	{
 		public Enumerator(System.Collections.IEnumerator inner) : base(inner)
 		{
@@ -303,7 +303,7 @@ public class EX_GeographicBoundingBoxType : WmsXml.Xml.TypeBase
 		
 		public System.Collections.IEnumerator GetEnumerator()
 		{
-			return new capabilities_1_3_0.wms.latitudeTypeType._latitudeTypeType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+			return new capabilities_1_3_0.wms.latitudeTypeType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
 		}
 
 		public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(this.info); } }
@@ -369,7 +369,7 @@ public class EX_GeographicBoundingBoxType : WmsXml.Xml.TypeBase
 		
 		public System.Collections.IEnumerator GetEnumerator()
 		{
-			return new capabilities_1_3_0.wms.latitudeTypeType._latitudeTypeType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
+			return new capabilities_1_3_0.wms.latitudeTypeType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
 		}
 
 		public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(this.info); } }

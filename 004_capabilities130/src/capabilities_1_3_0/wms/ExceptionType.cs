@@ -49,7 +49,7 @@ public class ExceptionType : WmsXml.Xml.TypeBase
 		this.Format = new ExceptionType.MemberElement_Format(this, capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_ExceptionType_wmsxml_Format]);
 	}
 
-	internal sealed class Enumerator : NodeEnumerator
+	internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 	{
 		public Enumerator(System.Collections.IEnumerator inner) : base(inner)
 		{

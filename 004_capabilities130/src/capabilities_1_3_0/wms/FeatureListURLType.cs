@@ -61,14 +61,14 @@ namespace capabilities_1_3_0.wms
 		/// <summary>
 		/// Typesafe enumerator.
 		/// </summary>
-		internal sealed class Enumerator : WmsXml.Xml.TypeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(IEnumerator wrapped) : base(wrapped) {}
 			public override object Current
 			{
 				// Each read of Current wraps the node in a fresh FeatureListURLType, so reading it
 				// twice yields two distinct wrappers over the same XML node.
-				get { return new FeatureListURLType((XmlNode)nav.Current); }
+				get { return new FeatureListURLType((XmlNode)CurrentNode()); }
 			}
 		}
 
@@ -301,7 +301,7 @@ namespace capabilities_1_3_0.wms
 			/// </summary>
 			public IEnumerator GetEnumerator()
 			{
-				return new OnlineResourceType.be(XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 
 			/// <summary>

@@ -52,14 +52,14 @@ namespace capabilities_1_3_0.wms
 		/// <summary>
 		/// Typesafe enumerator.
 		/// </summary>
-		internal sealed class Enumerator : WmsXml.Xml.TypeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(IEnumerator wrapped) : base(wrapped) {}
 			public override object Current
 			{
 				// Current wraps the node afresh on each read, so wrappers are not cached between
 				// reads.
-				get { return new GetType((XmlNode)nav.Current); }
+				get { return new GetType((XmlNode)CurrentNode()); }
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace capabilities_1_3_0.wms
 			/// </summary>
 			public IEnumerator GetEnumerator()
 			{
-				return new OnlineResourceType.be(XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 
 			/// <summary>

@@ -56,14 +56,14 @@ namespace capabilities_1_3_0.wms
 		/// <summary>
 		/// Typesafe enumerator.
 		/// </summary>
-		internal sealed class Enumerator : WmsXml.Xml.TypeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(IEnumerator wrapped) : base(wrapped) {}
 			public override object Current
 			{
 				// Each enumerated node is wrapped in a new HTTPType, which in turn binds its own
 				// Get and Post accessors.
-				get { return new HTTPType((XmlNode)nav.Current); }
+				get { return new HTTPType((XmlNode)CurrentNode()); }
 			}
 		}
 

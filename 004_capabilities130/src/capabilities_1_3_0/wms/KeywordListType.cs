@@ -17,8 +17,8 @@ public class KeywordListType : WmsXml.Xml.TypeBase {
 	void _init() {
 		Keyword = new KeywordListType.MemberElement_Keyword(this, capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_KeywordListType_wmsxml_Keyword]);
 	}
-	internal sealed class _KeywordListType_IEnumerator : NodeEnumeratorBase {
-		public _KeywordListType_IEnumerator(IEnumerator e): base(e) {}
+	internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
+		public Enumerator(IEnumerator e): base(e) {}
 		public override object Current { get { 
 			return new KeywordListType((XmlNode)CurrentNode());
 		} }
@@ -86,7 +86,7 @@ public class KeywordListType : WmsXml.Xml.TypeBase {
 		/// what the underlying enumerator sees.
 		/// </summary>
 		public IEnumerator GetEnumerator() {
-			return new KeywordType._KeywordType_IEnumerator(XmlTreeOperations.GetElements(owner.Node, this.info).GetEnumerator());
+			return new KeywordType.Enumerator(XmlTreeOperations.GetElements(owner.Node, this.info).GetEnumerator());
 		}
 	}
 }

@@ -28,8 +28,8 @@ public class KeywordType : capabilities_1_3_0.xs.stringType {
 	public void SetXsiType() {
 		XmlTreeOperations.SetAttribute(Node, EncodedStrings.Decode(-1869060482), EncodedStrings.Decode(-1869060499), new XmlQualifiedName(EncodedStrings.Decode(-1869061820), EncodedStrings.Decode(-1869058654)));
 	}
-	internal sealed class _KeywordType_IEnumerator : NodeEnumeratorBase {
-		public _KeywordType_IEnumerator(IEnumerator e): base(e) {}
+	internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
+		public Enumerator(IEnumerator e): base(e) {}
 		public override object Current { get { 
 			return new KeywordType((XmlNode)CurrentNode());
 		} }

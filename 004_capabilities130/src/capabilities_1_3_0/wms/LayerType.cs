@@ -732,7 +732,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.KeywordListType._KeywordListType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.KeywordListType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1006,7 +1006,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.BoundingBoxType.af(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.BoundingBoxType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1358,7 +1358,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.IdentifierType._IdentifierType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.IdentifierType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1446,7 +1446,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.MetadataURLType.NodeEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.MetadataURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -1710,7 +1710,7 @@ namespace capabilities_1_3_0.wms
 			
 			public System.Collections.IEnumerator GetEnumerator()
 			{
-				return new global::capabilities_1_3_0.wms.StyleType.bk(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+				return new global::capabilities_1_3_0.wms.StyleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 			
 			public WmsXml.Xml.Meta.Element Info
@@ -2018,7 +2018,7 @@ namespace capabilities_1_3_0.wms
 		#endregion
 	
 		// 'tors
-		public LayerType(System.Xml.XmlNode init) : base(init) {mc();}
+		public LayerType(System.Xml.XmlNode init) : base(init) {InitializeMembers();}
 	
 		/// <summary>
 		/// Type metadata for LayerType, looked up in the shared binder table by its type index. A
@@ -2037,7 +2037,7 @@ namespace capabilities_1_3_0.wms
 		/// LayerType exists. Each accessor keeps a reference to this wrapper and reads owner.Node
 		/// on every call, so accessors always act on the current node, never on a snapshot.
 		/// </summary>
-		private void mc()
+		private void InitializeMembers()
 		{
 			// Each index constant selects the member entry for the matching schema item. Pairing
 			// an accessor with the wrong constant would make it read or write a different
@@ -2075,11 +2075,11 @@ namespace capabilities_1_3_0.wms
 		/// <summary>
 		/// Enumerator over the XML nodes of a Layer element list; each Current wraps the node in a
 		/// new LayerType, so two reads of Current give two distinct wrappers over the same node.
-		/// The base class e and its cb() are used as they stand; Current casts whatever cb()
+		/// Current casts whatever CurrentNode()
 		/// returns to XmlNode, so the inner enumerator must yield XmlNode items or the cast throws
 		/// InvalidCastException.
 		/// </summary>
-		internal sealed class Enumerator : e
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(System.Collections.IEnumerator inner) : base(inner) {}
 
@@ -2087,10 +2087,10 @@ namespace capabilities_1_3_0.wms
 			{
 				get
 				{
-					// A fresh LayerType is built on every read, which also runs mc() and rebuilds
+					// A fresh LayerType is built on every read, which also runs InitializeMembers() and rebuilds
 					// all twenty-four member accessors. Cache the value in a local when it is read
 					// more than once inside a loop body.
-					return new global::capabilities_1_3_0.wms.LayerType((System.Xml.XmlNode)cb());
+					return new global::capabilities_1_3_0.wms.LayerType((System.Xml.XmlNode)CurrentNode());
 				}
 			}
 		}

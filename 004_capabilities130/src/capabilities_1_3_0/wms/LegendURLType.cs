@@ -30,7 +30,7 @@ namespace capabilities_1_3_0.wms
                 return new ComplexType(capabilities_1_3_0_TypeInfo.binder.Types[capabilities_1_3_0_TypeInfo._wmsxml_ti_wms_wmsxml_LegendURLType]);
             }
         }
-        internal sealed class Enumerator : NodeEnumerator
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
         {
             public Enumerator(IEnumerator inner) : base(inner)
             {
@@ -192,7 +192,7 @@ namespace capabilities_1_3_0.wms
             {
                 // Walks the OnlineResource children of the owner's node as it is when this is
                 // called, yielding a new OnlineResourceType wrapper for each one.
-                return new OnlineResourceType.be(XmlTreeOperations.GetElements(owner.Node, memberInfo).GetEnumerator());
+                return new OnlineResourceType.Enumerator(XmlTreeOperations.GetElements(owner.Node, memberInfo).GetEnumerator());
             }
             public Element Info { get { return new Element(memberInfo); } }
         }

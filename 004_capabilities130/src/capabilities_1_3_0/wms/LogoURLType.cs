@@ -303,7 +303,7 @@ public class LogoURLType : WmsXml.Xml.TypeBase
 
         public System.Collections.IEnumerator GetEnumerator()
         {
-            return new OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(m_owner.Node, m_info).GetEnumerator());
+            return new OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(m_owner.Node, m_info).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info 
@@ -321,7 +321,7 @@ public class LogoURLType : WmsXml.Xml.TypeBase
     /// Turns each enumerated XML node into a LogoURLType. Current builds a new wrapper on every
     /// read.
     /// </summary>
-    internal sealed class Enumerator : e
+    internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
     {
         public Enumerator(System.Collections.IEnumerator enumerator) : base(enumerator)
         {
@@ -330,7 +330,7 @@ public class LogoURLType : WmsXml.Xml.TypeBase
         {
             get
             {
-                return new LogoURLType((System.Xml.XmlNode)this.cb());
+                return new LogoURLType((System.Xml.XmlNode)this.CurrentNode());
             }
         }
     }

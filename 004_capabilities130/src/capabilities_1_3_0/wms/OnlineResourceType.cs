@@ -48,8 +48,8 @@ namespace capabilities_1_3_0.wms {
         /// Enumerator adapter that hands out typed wrappers for the nodes of an underlying
         /// enumeration.
         /// </summary>
-        internal sealed class be : WmsXml.Xml.TypeBase.IterComplexType_ {
-            public be(IEnumerator a)
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
+            public Enumerator(IEnumerator a)
                     : base(a) {
             }
             public override object Current {
@@ -58,7 +58,7 @@ namespace capabilities_1_3_0.wms {
                         // Each item from the wrapped enumerator is cast to XmlNode and wrapped in
                         // a new OnlineResourceType, so every read of Current builds a fresh
                         // wrapper over the same node.
-                        return new OnlineResourceType((XmlNode) cb());
+                        return new OnlineResourceType((XmlNode) CurrentNode());
                     }
                 }
             }

@@ -48,16 +48,16 @@ namespace capabilities_1_3_0.wms {
             MaxHeight = new ServiceType.MemberElement_MaxHeight(this, capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_ServiceType_wmsxml_MaxHeight]);
         }
         /// <summary>
-        /// bi wraps a node enumerator so that each item comes back as a new ServiceType view over
+        /// Enumerator wraps a node enumerator so that each item comes back as a new ServiceType view over
         /// the current node instead of the raw node.
         /// </summary>
-        internal sealed class bi : e
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
         {
-            public bi(IEnumerator enumerator) : base(enumerator) {}
+            public Enumerator(IEnumerator enumerator) : base(enumerator) {}
             public override object Current { get {
                     // Current builds a fresh wrapper on every read. Two reads at the same position
                     // give two distinct ServiceType objects over the same node.
-                    return new ServiceType((XmlNode)cb());
+                    return new ServiceType((XmlNode)CurrentNode());
                 }
             }
         }
@@ -261,7 +261,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new KeywordListType._KeywordListType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new KeywordListType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
@@ -395,12 +395,12 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new NameType.NodeEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new NameType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }
         /// <summary>
-        /// OnlineResource yields OnlineResourceType items through that type's be enumerator
+        /// OnlineResource yields OnlineResourceType items through that type's Enumerator
         /// wrapper.
         /// </summary>
         public class MemberElement_OnlineResource : IEnumerable
@@ -429,7 +429,7 @@ namespace capabilities_1_3_0.wms {
                 owner.RemoveElementAt(info, index);
             }
             public IEnumerator GetEnumerator() {
-                return new OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
         }

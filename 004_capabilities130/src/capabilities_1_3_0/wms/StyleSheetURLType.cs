@@ -39,14 +39,14 @@ namespace capabilities_1_3_0.wms
 		/// <summary>
 		/// Enumerator that wraps each raw XML node in a new StyleSheetURLType as it is read.
 		/// </summary>
-		internal sealed class bj : e
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
-			public bj( System.Collections.IEnumerator baseEnumerator ) : base(baseEnumerator) { }
+			public Enumerator( System.Collections.IEnumerator baseEnumerator ) : base(baseEnumerator) { }
 			public override object Current
 			{
 				get
 				{
-					return new StyleSheetURLType((System.Xml.XmlNode)cb()) ;
+					return new StyleSheetURLType((System.Xml.XmlNode)CurrentNode()) ;
 				}
 			}
 
@@ -229,7 +229,7 @@ namespace capabilities_1_3_0.wms
 
 			public IEnumerator GetEnumerator()
 			{
-				return new OnlineResourceType.be (XmlTreeOperations.GetElements(owner.Node,info).GetEnumerator()) ;
+				return new OnlineResourceType.Enumerator (XmlTreeOperations.GetElements(owner.Node,info).GetEnumerator()) ;
 			}
 
 			public WmsXml.Xml.Meta.Element Info

@@ -73,10 +73,10 @@ namespace capabilities_1_3_0.wms
 		/// Enumerator used when a sequence of style nodes must be exposed as StyleType values; it
 		/// only converts the current item and leaves moving and resetting to the base enumerator.
 		/// </summary>
-		internal sealed class bk : WmsXml.Xml.XmlTreeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			
-			public bk(IEnumerator pems) : 
+			public Enumerator(IEnumerator pems) : 
 					base(pems)
 			{
 			}
@@ -88,7 +88,7 @@ namespace capabilities_1_3_0.wms
 					// Each step of the enumeration wraps the current node in a new StyleType, so
 					// the items yielded are fresh views over the same XML nodes rather than cached
 					// objects, and two passes give distinct but equivalent wrappers.
-					return new StyleType((System.Xml.XmlNode) enumerator.Current);
+					return new StyleType((System.Xml.XmlNode) CurrentNode());
 				}
 			}
 		}
@@ -407,7 +407,7 @@ namespace capabilities_1_3_0.wms
 
 			public IEnumerator GetEnumerator()
 			{
-				return new StyleSheetURLType.bj(
+				return new StyleSheetURLType.Enumerator(
 					WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()
 					);
 			}

@@ -81,10 +81,10 @@ namespace capabilities_1_3_0.wms {
         /// Wraps the current node in a fresh OperationType on every read of Current, so two reads
         /// give two distinct wrappers over the same node.
         /// </summary>
-        internal sealed class Enumerator : ElementEnumerator {
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
             public Enumerator(System.Collections.IEnumerator inner) : base (inner)  {
             }
-            public override object Current { get { return new OperationType((System.Xml.XmlNode) GetCurrentNode());
+            public override object Current { get { return new OperationType((System.Xml.XmlNode) CurrentNode());
             } }
         }
     }
@@ -112,7 +112,7 @@ namespace capabilities_1_3_0.wms {
             public int Count { get { return this.owner.CountElement(this.info); } }
             public void Remove() { this.owner.RemoveElement(this.info); }
             public void RemoveAt(int index) { this.owner.RemoveElementAt(this.info, index); }
-            public System.Collections.IEnumerator GetEnumerator() { return new OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator()); }
+            public System.Collections.IEnumerator GetEnumerator() { return new OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator()); }
             public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(this.info); } }
 
             private WmsXml.Xml.TypeBase owner; private WmsXml.TypeInfo.MemberInfo info;
@@ -124,10 +124,10 @@ namespace capabilities_1_3_0.wms {
         /// Yields a new PostType wrapper on each read of Current, in the same way as
         /// OperationType.Enumerator.
         /// </summary>
-        internal sealed class Enumerator : ElementEnumerator {
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
             public Enumerator(System.Collections.IEnumerator inner) : base (inner)  {
             }
-            public override object Current { get { return new PostType((System.Xml.XmlNode) GetCurrentNode());
+            public override object Current { get { return new PostType((System.Xml.XmlNode) CurrentNode());
             } }
         }
     }

@@ -109,7 +109,7 @@ namespace capabilities_1_3_0.wms {
 			public int Count { get { return _owner.CountElement(_info); } }
 			public void Remove() { _owner.RemoveElement(_info); }
 			public void RemoveAt(int index) { _owner.RemoveElementAt(_info, index); }
-			public IEnumerator GetEnumerator() { return new OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator()); }
+			public IEnumerator GetEnumerator() { return new OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(_owner.Node, _info).GetEnumerator()); }
 
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(_info); } }
 
@@ -121,15 +121,15 @@ namespace capabilities_1_3_0.wms {
 		public MemberElement_Format Format;
 		public MemberElement_OnlineResource OnlineResource;
 
-		#region NodeEnumerator
-		internal sealed class NodeEnumerator : WmsXml.Xml.NodeEnumerator {
-			public NodeEnumerator(System.Collections.IEnumerator res) : base(res) {}
+		#region Enumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
+			public Enumerator(System.Collections.IEnumerator res) : base(res) {}
 
 			/// <summary>
 			/// Each Current call builds a new MetadataURLType around the same XmlNode, so wrapper
 			/// identity cannot be used to compare entries.
 			/// </summary>
-			public override object Current { get { return new MetadataURLType((XmlNode) WrappedCurrent); } }
+			public override object Current { get { return new MetadataURLType((XmlNode) CurrentNode()); } }
 		}
 		#endregion
 	}
@@ -174,11 +174,11 @@ namespace capabilities_1_3_0.wms {
 		}
 
 
-		#region NodeEnumerator
-		internal sealed class NodeEnumerator : WmsXml.Xml.NodeEnumerator {
-			public NodeEnumerator(System.Collections.IEnumerator res) : base(res) {}
+		#region Enumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
+			public Enumerator(System.Collections.IEnumerator res) : base(res) {}
 
-			public override object Current { get { return new NameType((XmlNode) WrappedCurrent); } }
+			public override object Current { get { return new NameType((XmlNode) CurrentNode()); } }
 		}
 		#endregion
 	}

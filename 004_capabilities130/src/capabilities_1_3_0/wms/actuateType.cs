@@ -2,9 +2,6 @@ using System.Xml;
 using WmsXml.Xml;
 using WmsXml.Xml.Meta;
 using WmsXml.TypeInfo;
-using WmsXml.Runtime;
-using WmsXml.Util;
-using WmsXml.Exceptions;
 namespace capabilities_1_3_0.wms 
 {
 	// IMPLEMENTATION

@@ -53,7 +53,7 @@ namespace capabilities_1_3_0.wms {
         /// Wraps each node from the underlying enumerator as a RequestType, so enumeration yields
         /// typed objects rather than raw XmlNode values.
         /// </summary>
-        internal sealed class Enumerator : e {
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
             
             public Enumerator(IEnumerator enumerator) : 
                     base(enumerator) {
@@ -64,7 +64,7 @@ namespace capabilities_1_3_0.wms {
                     for (;;) {
                         // Cast to XmlNode assumes the underlying enumeration yields only XmlNode
                         // items; anything else throws InvalidCastException here.
-                        return new RequestType(((XmlNode)(this.cb())));
+                        return new RequestType(((XmlNode)(this.CurrentNode())));
                     }
                 }
             }

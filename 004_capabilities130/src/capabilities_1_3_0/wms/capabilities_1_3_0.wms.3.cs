@@ -1,8 +1,6 @@
 using System.Collections;
 using System.Xml;
 using WmsXml;
-using WmsXml.Schema;
-using WmsXml.Util;
 using WmsXml.TypeInfo;
 using WmsXml.Xml;
 using WmsXml.Xml.Meta;

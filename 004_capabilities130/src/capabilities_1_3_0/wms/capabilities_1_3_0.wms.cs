@@ -4,15 +4,15 @@ namespace capabilities_1_3_0.wms {
     public partial class MemberElement_ContactVoiceTelephone : System.Collections.IEnumerable {
 
         /// <summary>
-        /// Counts on every read through fd, with fe as the member, so the value can change between
+        /// Counts on every read through owner, with info as the member, so the value can change between
         /// calls if the document is edited.
         /// </summary>
         public int Count {
-            get { return fd.CountElement(fe); }
+            get { return owner.CountElement(info); }
         }
 
         public void Remove() {
-            fd.RemoveElement(fe);
+            owner.RemoveElement(info);
         }
 
         /// <summary>
@@ -20,17 +20,17 @@ namespace capabilities_1_3_0.wms {
         /// element.
         /// </summary>
         public void RemoveAt(int index) {
-            fd.RemoveElementAt(fe, index);
+            owner.RemoveElementAt(info, index);
         }
 
         public System.Collections.IEnumerator GetEnumerator() {
             // Uses the same string enumerator wrapper as Country and CRS, so ContactVoiceTelephone
             // items come out as stringType.
-            return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(fd.Node, fe).GetEnumerator());
+            return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
         }
 
         public WmsXml.Xml.Meta.Element Info {
-            get { return new WmsXml.Xml.Meta.Element(fe); }
+            get { return new WmsXml.Xml.Meta.Element(info); }
         }
 
     }

@@ -44,9 +44,9 @@ namespace capabilities_1_3_0.wms {
             public void Remove() { parent.RemoveElement(memberInfo); }
             public void RemoveAt(int index) { parent.RemoveElementAt(memberInfo, index); }
             public System.Collections.IEnumerator GetEnumerator() { 
-                // The enumerator wraps the raw element enumerator in BoundingBoxType.af, so each
+                // The enumerator wraps the raw element enumerator in BoundingBoxType.Enumerator, so each
                 // step yields a BoundingBoxType over the next matching child node of parent.Node.
-                return new BoundingBoxType.af(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
+                return new BoundingBoxType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
             }
             public Element Info { get { return new Element(memberInfo); } }
         }
@@ -73,9 +73,9 @@ namespace capabilities_1_3_0.wms {
             public void Remove() { parent.RemoveElement(memberInfo); }
             public void RemoveAt(int index) { parent.RemoveElementAt(memberInfo, index); }
             public System.Collections.IEnumerator GetEnumerator() { 
-                // CapabilityType.ah adapts the raw node enumerator so enumeration yields
+                // CapabilityType.Enumerator adapts the raw node enumerator so enumeration yields
                 // CapabilityType values.
-                return new CapabilityType.ah(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
+                return new CapabilityType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
             }
             public Element Info { get { return new Element(memberInfo); } }
         }
@@ -130,9 +130,9 @@ namespace capabilities_1_3_0.wms {
             public void Remove() { parent.RemoveElement(memberInfo); }
             public void RemoveAt(int index) { parent.RemoveElementAt(memberInfo, index); }
             public System.Collections.IEnumerator GetEnumerator() { 
-                // ContactAddressType.ai adapts the node enumerator so enumeration yields
+                // ContactAddressType.Enumerator adapts the node enumerator so enumeration yields
                 // ContactAddressType values.
-                return new ContactAddressType.ai(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
+                return new ContactAddressType.Enumerator(XmlTreeOperations.GetElements(parent.Node, memberInfo).GetEnumerator()); 
             }
             public Element Info { get { return new Element(memberInfo); } }
         }
@@ -166,26 +166,26 @@ namespace capabilities_1_3_0.wms {
         }
         
         public partial class MemberElement_ContactFacsimileTelephone : System.Collections.IEnumerable {
-            private TypeBase er;
-            private TI.MemberInfo es;
+            private TypeBase owner;
+            private TI.MemberInfo info;
             public MemberElement_ContactFacsimileTelephone(TypeBase owner, TI.MemberInfo info) {
-                er = owner;
-                es = info;
+                this.owner = owner;
+                this.info = info;
             }
             public xs.stringType this[int i] { get { return At(i); } }
             public xs.stringType At(int index) { 
-                return new xs.stringType(er.GetElementAt(es, index)); 
+                return new xs.stringType(owner.GetElementAt(info, index)); 
             }
-            public xs.stringType First { get { return new xs.stringType(er.GetElementFirst(es)); } }
-            public xs.stringType Last { get { return new xs.stringType(er.GetElementLast(es)); } }
-            public xs.stringType Append() { return new xs.stringType(er.CreateElement(es)); }
+            public xs.stringType First { get { return new xs.stringType(owner.GetElementFirst(info)); } }
+            public xs.stringType Last { get { return new xs.stringType(owner.GetElementLast(info)); } }
+            public xs.stringType Append() { return new xs.stringType(owner.CreateElement(info)); }
             /// <summary>
             /// As in the other wrappers, Exists is true only when Count is above 0.
             /// </summary>
             public bool Exists { get { return (Count > 0); } }
-            public int Count { get { return er.CountElement(es); } }
-            public void Remove() { er.RemoveElement(es); }
-            public void RemoveAt(int index) { er.RemoveElementAt(es, index); }
+            public int Count { get { return owner.CountElement(info); } }
+            public void Remove() { owner.RemoveElement(info); }
+            public void RemoveAt(int index) { owner.RemoveElementAt(info, index); }
         }
     }
 }

@@ -81,7 +81,7 @@ namespace capabilities_1_3_0.wms {
 			/// Yields MetadataURLType wrappers over the parent's current MetadataURL children.
 			/// </summary>
 			public IEnumerator GetEnumerator() {
-				return new MetadataURLType.NodeEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+				return new MetadataURLType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info {

@@ -18,10 +18,10 @@ namespace capabilities_1_3_0.wms {
             /// Объект, который можно использовать для перебора коллекции.
             ///     </returns>
             public System.Collections.IEnumerator GetEnumerator() {
-                // Enumerates the same XML children that Count and At address through this.er and
-                // this.es, so the order of enumeration is the order used by index lookups; each
-                // node is wrapped as a string value by the br enumerator.
-                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.er.Node, this.es).GetEnumerator());
+                // Enumerates the same XML children that Count and At address through this.owner and
+                // this.info, so the order of enumeration is the order used by index lookups; each
+                // node is wrapped as a string value by the stringType enumerator.
+                return new capabilities_1_3_0.xs.stringType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(this.owner.Node, this.info).GetEnumerator());
             }
             
             /// <summary>
@@ -31,7 +31,7 @@ namespace capabilities_1_3_0.wms {
                 get {
                     // A new metadata object is built on every read, so two reads of Info are not
                     // the same instance and should not be compared by reference.
-                    return new WmsXml.Xml.Meta.Element(this.es);
+                    return new WmsXml.Xml.Meta.Element(this.info);
                 }
             }
         }
@@ -651,9 +651,9 @@ namespace capabilities_1_3_0.wms {
         /// </summary>
         public partial class MemberElement_ContactVoiceTelephone : System.Collections.IEnumerable {
             
-            private WmsXml.Xml.TypeBase fd;
+            private WmsXml.Xml.TypeBase owner;
             
-            private WmsXml.TypeInfo.MemberInfo fe;
+            private WmsXml.TypeInfo.MemberInfo info;
             
             /// <summary>
             /// Возвращает значение элемента по указанному номеру
@@ -672,7 +672,7 @@ namespace capabilities_1_3_0.wms {
             public capabilities_1_3_0.xs.stringType At(int index) {
                 // Reads go through the owner and member info stored by the constructor; both are
                 // set only there and never replaced.
-                return new capabilities_1_3_0.xs.stringType(this.fd.GetElementAt(this.fe, index));
+                return new capabilities_1_3_0.xs.stringType(this.owner.GetElementAt(this.info, index));
             }
             
             /// <summary>
@@ -680,7 +680,7 @@ namespace capabilities_1_3_0.wms {
             /// </summary>
             public capabilities_1_3_0.xs.stringType First {
                 get {
-                    return new capabilities_1_3_0.xs.stringType(this.fd.GetElementFirst(this.fe));
+                    return new capabilities_1_3_0.xs.stringType(this.owner.GetElementFirst(this.info));
                 }
             }
             
@@ -689,7 +689,7 @@ namespace capabilities_1_3_0.wms {
             /// </summary>
             public capabilities_1_3_0.xs.stringType Last {
                 get {
-                    return new capabilities_1_3_0.xs.stringType(this.fd.GetElementLast(this.fe));
+                    return new capabilities_1_3_0.xs.stringType(this.owner.GetElementLast(this.info));
                 }
             }
             
@@ -697,7 +697,7 @@ namespace capabilities_1_3_0.wms {
             /// Добавляет новый элемент
             /// </summary>
             public capabilities_1_3_0.xs.stringType Append() {
-                return new capabilities_1_3_0.xs.stringType(this.fd.CreateElement(this.fe));
+                return new capabilities_1_3_0.xs.stringType(this.owner.CreateElement(this.info));
             }
             
             /// <summary>
@@ -715,8 +715,8 @@ namespace capabilities_1_3_0.wms {
             /// which child elements belong to this list; all reads and writes go through this pair.
             /// </summary>
             public MemberElement_ContactVoiceTelephone(WmsXml.Xml.TypeBase owner, WmsXml.TypeInfo.MemberInfo info) {
-                this.fd = owner;
-                this.fe = info;
+                this.owner = owner;
+                this.info = info;
             }
         }
     }

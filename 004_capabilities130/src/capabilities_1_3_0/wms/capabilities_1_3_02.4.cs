@@ -15,11 +15,11 @@ namespace capabilities_1_3_0.wms
 			public void Remove() { owner.RemoveElement(info); }
 			public void RemoveAt(int index) { owner.RemoveElementAt(info, index); }
 			/// <summary>
-			/// Each enumerated item is wrapped by KeywordListType._KeywordListType_IEnumerator over the current children of
+			/// Each enumerated item is wrapped by KeywordListType.Enumerator over the current children of
 			/// owner.
 			/// </summary>
 			public System.Collections.IEnumerator GetEnumerator()
-			{ return new KeywordListType._KeywordListType_IEnumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
+			{ return new KeywordListType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator()); }
 			public WmsXml.Xml.Meta.Element Info { get { return new WmsXml.Xml.Meta.Element(info); } }
 		}
 		/// <summary>

@@ -79,7 +79,7 @@ namespace capabilities_1_3_0.wms {
 			/// Each item is an OnlineResourceType wrapper over a current OnlineResource child.
 			/// </summary>
 			public IEnumerator GetEnumerator() {
-				return new OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
+				return new OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(parent.Node, member).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info {

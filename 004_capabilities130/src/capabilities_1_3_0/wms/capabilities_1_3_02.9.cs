@@ -326,7 +326,7 @@ namespace capabilities_1_3_0.wms {
             }
             
             public System.Collections.IEnumerator GetEnumerator() {
-                return new ServiceType.bi(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new ServiceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info {
@@ -463,7 +463,7 @@ namespace capabilities_1_3_0.wms {
             }
             
             public System.Collections.IEnumerator GetEnumerator() {
-                return new StyleType.bk(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new StyleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info {
@@ -474,15 +474,15 @@ namespace capabilities_1_3_0.wms {
         }
         
         public partial class MemberElement_StyleSheetURL : System.Collections.IEnumerable {
-            private WmsXml.Xml.TypeBase hy;
-            private WmsXml.TypeInfo.MemberInfo hz;
+            private WmsXml.Xml.TypeBase owner;
+            private WmsXml.TypeInfo.MemberInfo info;
             
             /// <summary>
             /// Stores the owner and member info in the fields that the accessors below use.
             /// </summary>
             public MemberElement_StyleSheetURL(WmsXml.Xml.TypeBase owner, WmsXml.TypeInfo.MemberInfo info) {
-                this.hy = owner;
-                this.hz = info;
+                this.owner = owner;
+                this.info = info;
             }
             
             public StyleSheetURLType this[int i] {
@@ -496,18 +496,18 @@ namespace capabilities_1_3_0.wms {
             /// collections.
             /// </summary>
             public StyleSheetURLType At(int index) {
-                return new StyleSheetURLType(hy.GetElementAt(hz, index));
+                return new StyleSheetURLType(owner.GetElementAt(info, index));
             }
             
             public StyleSheetURLType First {
                 get {
-                    return new StyleSheetURLType(hy.GetElementFirst(hz));
+                    return new StyleSheetURLType(owner.GetElementFirst(info));
                 }
             }
             
             public StyleSheetURLType Last {
                 get {
-                    return new StyleSheetURLType(hy.GetElementLast(hz));
+                    return new StyleSheetURLType(owner.GetElementLast(info));
                 }
             }
         }

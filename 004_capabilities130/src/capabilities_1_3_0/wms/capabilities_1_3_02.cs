@@ -304,7 +304,7 @@ namespace capabilities_1_3_0.wms {
         public capabilities_1_3_02(System.Xml.XmlNode init) : 
                 base(init) {
             // This must run after the base constructor so that the wrappers see a set-up parent.
-            ds();
+            InitializeMembers();
         }
         
         /// <summary> A static property returnig <see cref="ComplexType"/> meta information for type 'wmsxml:capabilities_1_3_0_2'.
@@ -561,7 +561,7 @@ namespace capabilities_1_3_0.wms {
         /// <summary>
         /// Initialize member element wrappers.
         /// </summary>
-        private void ds() {
+        private void InitializeMembers() {
             // Each wrapper is tied to this instance and to its member entry in the shared binder
             // table. The order of the lines does not matter because no wrapper depends on another.
             Abstract2 = new MemberElement_Abstract2(this, ((MemberInfo)(capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_capabilities_1_3_02_wmsxml_Abstract2])));
@@ -634,7 +634,7 @@ namespace capabilities_1_3_0.wms {
         /// <summary>
         /// Iterator that wraps each current node as a <see cref="capabilities_1_3_02"/> instance.
         /// </summary>
-        internal sealed class Enumerator : WmsXml.Xml.IteratorWrapper {
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
             
             /// <summary>
             /// The wrapped enumerator must yield XmlNode items, or the cast in Current throws.

@@ -8,7 +8,6 @@ namespace capabilities_1_3_0.wms {
     using WmsXml.Xml;
     using WmsXml.Xml.Meta;
     using WmsXml.TypeInfo;
-    using WmsXml.Util;
     using capabilities_1_3_0.xs;
     /// <summary>
     /// Wraps an existing XML node; every member accessor reads and writes that node directly, so
@@ -52,13 +51,13 @@ namespace capabilities_1_3_0.wms {
         /// Wraps each XmlNode produced by the base enumerator in a new ContactPersonPrimaryType, so
         /// every call to Current returns a fresh wrapper, not a cached one.
         /// </summary>
-        internal sealed class Enumerator : WmsXml.Util.WmsEnumerator {
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
             public Enumerator(IEnumerator baseEnumerator) : base(baseEnumerator) {}
             public override Object Current {
                 get {
                     // The cast assumes the base enumerator yields XmlNode objects; any other item
                     // type throws InvalidCastException here.
-                    return new ContactPersonPrimaryType((System.Xml.XmlNode)(BaseCurrent()));
+                    return new ContactPersonPrimaryType((System.Xml.XmlNode)(CurrentNode()));
                 }
             }
         }
@@ -259,11 +258,11 @@ namespace capabilities_1_3_0.wms {
         /// Enumerator that creates a new DataURLType wrapper for each node the base enumerator
         /// returns.
         /// </summary>
-        internal sealed class Enumerator : WmsXml.Util.WmsEnumerator {
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
             public Enumerator(IEnumerator baseEnumerator) : base(baseEnumerator) {}
             public override Object Current {
                 get {
-                    return new DataURLType((System.Xml.XmlNode)(BaseCurrent()));
+                    return new DataURLType((System.Xml.XmlNode)(CurrentNode()));
                 }
             }
         }
@@ -403,7 +402,7 @@ namespace capabilities_1_3_0.wms {
 
             public System.Collections.IEnumerator GetEnumerator() {
                 // Uses OnlineResourceType.Enumerator so items come back typed, not as raw nodes.
-                return new capabilities_1_3_0.wms.OnlineResourceType.be(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
+                return new capabilities_1_3_0.wms.OnlineResourceType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
 
             public Element Info {
@@ -444,11 +443,11 @@ namespace capabilities_1_3_0.wms {
         }
 
         #region Element Component
-        internal sealed class Enumerator : WmsXml.Util.WmsEnumerator {
+        internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
             public Enumerator(IEnumerator baseEnumerator) : base(baseEnumerator) {}
             public override Object Current {
                 get {
-                    return new DCPTypeType((System.Xml.XmlNode)(BaseCurrent()));
+                    return new DCPTypeType((System.Xml.XmlNode)(CurrentNode()));
                 }
             }
         }

@@ -35,8 +35,8 @@ public class latitudeTypeType : WmsXml.Xml.TypeBase {
 	public void SetXsiType() {
 		XmlTreeOperations.SetAttribute(Node, EncodedStrings.Decode(-1869060482), EncodedStrings.Decode(-1869060499), new XmlQualifiedName(EncodedStrings.Decode(-1869058586), EncodedStrings.Decode(-1869059576)));
 	}
-	internal sealed class _latitudeTypeType_IEnumerator : NodeEnumeratorBase {
-		public _latitudeTypeType_IEnumerator(IEnumerator e): base(e) {}
+	internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
+		public Enumerator(IEnumerator e): base(e) {}
 		public override object Current { get { 
 			return new latitudeTypeType((XmlNode)CurrentNode());
 		} }

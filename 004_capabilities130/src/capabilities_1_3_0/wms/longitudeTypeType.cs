@@ -53,7 +53,7 @@ public class longitudeTypeType : WmsXml.Xml.TypeBase
     /// <summary>
     /// Turns each enumerated XML node into a new longitudeTypeType wrapper.
     /// </summary>
-    internal sealed class Enumerator : e
+    internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
     {
         public Enumerator(System.Collections.IEnumerator enumerator) : base(enumerator)
         {
@@ -62,7 +62,7 @@ public class longitudeTypeType : WmsXml.Xml.TypeBase
         {
             get
             {
-                return new longitudeTypeType((System.Xml.XmlNode)this.cb());
+                return new longitudeTypeType((System.Xml.XmlNode)this.CurrentNode());
             }
         }
     }

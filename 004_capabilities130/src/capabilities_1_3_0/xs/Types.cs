@@ -45,7 +45,7 @@ namespace capabilities_1_3_0.xs
 		/// Wraps another enumerator so each raw node it yields comes back as an anyType; Current
 		/// throws an InvalidCastException if the inner item is not an XmlNode.
 		/// </summary>
-		internal sealed class Enumerator : NodeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(System.Collections.IEnumerator inner)
 				: base(inner)
@@ -58,7 +58,7 @@ namespace capabilities_1_3_0.xs
 				{
 					// Builds a fresh wrapper on each read of Current, so two reads give distinct
 					// objects bound to the same node.
-					return new anyType((XmlNode)InnerCurrent());
+					return new anyType((XmlNode)CurrentNode());
 				}
 			}
 		}
@@ -301,7 +301,7 @@ namespace capabilities_1_3_0.xs
 		/// Yields doubleType wrappers over the inner enumerator's nodes; the inner items must be
 		/// XmlNode.
 		/// </summary>
-		internal sealed class Enumerator : NodeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(System.Collections.IEnumerator inner)
 				: base(inner)
@@ -312,7 +312,7 @@ namespace capabilities_1_3_0.xs
 			{
 				get
 				{
-					return new doubleType((XmlNode)InnerCurrent());
+					return new doubleType((XmlNode)CurrentNode());
 				}
 			}
 		}
@@ -936,7 +936,7 @@ namespace capabilities_1_3_0.xs
 		/// <summary>
 		/// Yields positiveIntegerType wrappers; each read of Current creates a new wrapper.
 		/// </summary>
-		internal sealed class Enumerator : NodeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(System.Collections.IEnumerator inner)
 				: base(inner)
@@ -947,7 +947,7 @@ namespace capabilities_1_3_0.xs
 			{
 				get
 				{
-					return new positiveIntegerType((XmlNode)InnerCurrent());
+					return new positiveIntegerType((XmlNode)CurrentNode());
 				}
 			}
 		}
@@ -1066,7 +1066,7 @@ namespace capabilities_1_3_0.xs
 		/// <summary>
 		/// Yields stringType wrappers over the inner enumerator's nodes.
 		/// </summary>
-		internal sealed class Enumerator : NodeEnumerator
+		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			public Enumerator(System.Collections.IEnumerator inner)
 				: base(inner)
@@ -1077,7 +1077,7 @@ namespace capabilities_1_3_0.xs
 			{
 				get
 				{
-					return new stringType((XmlNode)InnerCurrent());
+					return new stringType((XmlNode)CurrentNode());
 				}
 			}
 		}

@@ -261,13 +261,13 @@ public class exceptions_1_3_02: WmsXml.Xml.TypeBase {
 	/// Wraps each node that the underlying iterator yields in a new instance; Current creates a
 	/// fresh wrapper on every read.
 	/// </summary>
-	internal sealed class Enumerator: WmsXml.Xml.XmlIteratorBase {
+	internal sealed class Enumerator: WmsXml.Xml.NodeEnumerator {
 
 		public Enumerator( IEnumerator iterator ): base( iterator )
 		{}
 
 		public override Object Current { get {
-			return new exceptions_1_3_02( (System.Xml.XmlNode)_current() );
+			return new exceptions_1_3_02( (System.Xml.XmlNode)CurrentNode() );
 		} }
 	}
 
@@ -392,13 +392,13 @@ public class ServiceExceptionReportType: WmsXml.Xml.TypeBase {
 		ServiceException = new ServiceExceptionReportType.MemberElement_ServiceException( this, exceptions_1_3_0_TypeInfo.binder.Members[exceptions_1_3_0_TypeInfo._wmsxml_mi_ogc_wmsxml_ServiceExceptionReportType_wmsxml_ServiceException] );
 	}
 
-	internal sealed class Enumerator: WmsXml.Xml.XmlIteratorBase {
+	internal sealed class Enumerator: WmsXml.Xml.NodeEnumerator {
 
 		public Enumerator( IEnumerator iterator ): base( iterator )
 		{}
 
 		public override Object Current { get {
-			return new ServiceExceptionReportType( (System.Xml.XmlNode)_current() );
+			return new ServiceExceptionReportType( (System.Xml.XmlNode)CurrentNode() );
 		} }
 	}
 
@@ -500,7 +500,7 @@ public class ServiceExceptionReportType: WmsXml.Xml.TypeBase {
 
 		public IEnumerator GetEnumerator() {
 			// Each yielded item is a new ServiceExceptionType wrapper over the child node.
-			return new ServiceExceptionType.MySelection( WmsXml.Xml.XmlTreeOperations.GetElements( _owner.Node, _info ).GetEnumerator() );
+			return new ServiceExceptionType.Enumerator( WmsXml.Xml.XmlTreeOperations.GetElements( _owner.Node, _info ).GetEnumerator() );
 		}
 
 		/// <summary>Meta info about this array member</summary>

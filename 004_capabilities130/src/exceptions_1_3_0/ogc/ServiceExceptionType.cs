@@ -63,10 +63,10 @@ namespace exceptions_1_3_0.ogc
 		/// Wraps each node the enumerator yields in a new ServiceExceptionType, so each read of
 		/// Current gives a separate wrapper.
 		/// </summary>
-		internal sealed class MySelection: XmlNodeEnumerator
+		internal sealed class Enumerator: WmsXml.Xml.NodeEnumerator
 		{
 			///<summary>Class constructor</summary><param name="ie">IEnumerator to wrap</param>
-			public MySelection(IEnumerator ie): base(ie)
+			public Enumerator(IEnumerator ie): base(ie)
 			{
 			}
 			///<summary>Selects the current selected node and wraps it up</summary>

@@ -60,10 +60,10 @@ namespace exceptions_1_3_0.xs
 		#endregion
 		
 		#region Node selector
-		internal sealed class MySelection: XmlNodeEnumerator
+		internal sealed class Enumerator: WmsXml.Xml.NodeEnumerator
 		{
 			///<summary>Class constructor</summary><param name="ie">IEnumerator to wrap</param>
-			public MySelection(IEnumerator ie): base(ie)
+			public Enumerator(IEnumerator ie): base(ie)
 			{
 			}
 			///<summary>Selects the current selected node and wraps it up</summary>
