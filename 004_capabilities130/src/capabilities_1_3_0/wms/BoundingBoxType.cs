@@ -51,7 +51,7 @@ namespace capabilities_1_3_0.wms {
 	/// two distinct wrappers over one node; compare wrappers by their node, not by reference.
 	/// </summary>
 	internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
-	{public Enumerator ( System.Collections.IEnumerator a ) : base ( a )
+	{public Enumerator ( System.Collections.IEnumerator enumerator) : base(enumerator)
 	{
 	}
 

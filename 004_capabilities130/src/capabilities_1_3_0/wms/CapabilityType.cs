@@ -36,7 +36,7 @@ namespace capabilities_1_3_0.wms {
 		/// so every read of Current yields a fresh wrapper over the same node.
 		/// </summary>
 		internal sealed class Enumerator: WmsXml.Xml.NodeEnumerator {
-			public Enumerator(IEnumerator a): base(a) {
+			public Enumerator(IEnumerator enumerator) : base(enumerator) {
 			}
 			public override Object Current {
 				get {

@@ -52,7 +52,7 @@ namespace capabilities_1_3_0.wms
 
 		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
-			public Enumerator(IEnumerator a) : base(a) { }
+			public Enumerator(IEnumerator enumerator) : base(enumerator) { }
 			public override object Current
 			{
 				// The enumerated item is cast straight to XmlNode and wrapped, so every item the

@@ -76,7 +76,7 @@ namespace capabilities_1_3_0.wms
     /// </summary>
     internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
     {
-      public Enumerator(System.Collections.IEnumerator a) : base(a)
+      public Enumerator(System.Collections.IEnumerator enumerator) : base(enumerator)
       {
       }
 

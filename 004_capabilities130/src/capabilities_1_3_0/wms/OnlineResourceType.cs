@@ -49,8 +49,8 @@ namespace capabilities_1_3_0.wms {
         /// enumeration.
         /// </summary>
         internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
-            public Enumerator(IEnumerator a)
-                    : base(a) {
+            public Enumerator(IEnumerator enumerator)
+                    : base(enumerator) {
             }
             public override object Current {
                 get {

@@ -76,8 +76,8 @@ namespace capabilities_1_3_0.wms
 		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator
 		{
 			
-			public Enumerator(IEnumerator pems) : 
-					base(pems)
+			public Enumerator(IEnumerator enumerator) : 
+					base(enumerator)
 			{
 			}
 			

@@ -123,7 +123,7 @@ namespace capabilities_1_3_0.wms {
 
 		#region Enumerator
 		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
-			public Enumerator(System.Collections.IEnumerator res) : base(res) {}
+			public Enumerator(System.Collections.IEnumerator enumerator) : base(enumerator) {}
 
 			/// <summary>
 			/// Each Current call builds a new MetadataURLType around the same XmlNode, so wrapper
@@ -176,7 +176,7 @@ namespace capabilities_1_3_0.wms {
 
 		#region Enumerator
 		internal sealed class Enumerator : WmsXml.Xml.NodeEnumerator {
-			public Enumerator(System.Collections.IEnumerator res) : base(res) {}
+			public Enumerator(System.Collections.IEnumerator enumerator) : base(enumerator) {}
 
 			public override object Current { get { return new NameType((XmlNode) CurrentNode()); } }
 		}

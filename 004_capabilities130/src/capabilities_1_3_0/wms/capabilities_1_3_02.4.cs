@@ -171,28 +171,28 @@ namespace capabilities_1_3_0.wms
 		public partial class MemberElement_MaxScaleDenominator : IEnumerable
 		{
 			/// <summary>
-			/// ha is the owner element and hb the member info, filled once by the constructor and
+			/// owner is the owner element and info the member info, filled once by the constructor and
 			/// kept for the view's lifetime.
 			/// </summary>
-			WmsXml.Xml.TypeBase ha;
-			WmsXml.TypeInfo.MemberInfo hb;
+			WmsXml.Xml.TypeBase owner;
+			WmsXml.TypeInfo.MemberInfo info;
 			public MemberElement_MaxScaleDenominator(WmsXml.Xml.TypeBase owner, WmsXml.TypeInfo.MemberInfo info)
 			{
-				ha = owner;
-				hb = info;
+				this.owner = owner;
+				this.info = info;
 			}
 			/// <summary>
 			/// The indexer and At return doubleType wrappers over the child at the given index of
 			/// the owner's matching children.
 			/// </summary>
 			public capabilities_1_3_0.xs.doubleType this[int i] { get { return At(i); } }
-			public capabilities_1_3_0.xs.doubleType At(int index) { return new capabilities_1_3_0.xs.doubleType(ha.GetElementAt(hb, index)); }
-			public capabilities_1_3_0.xs.doubleType First { get { return new capabilities_1_3_0.xs.doubleType(ha.GetElementFirst(hb)); } }
-			public capabilities_1_3_0.xs.doubleType Last { get { return new capabilities_1_3_0.xs.doubleType(ha.GetElementLast(hb)); } }
+			public capabilities_1_3_0.xs.doubleType At(int index) { return new capabilities_1_3_0.xs.doubleType(owner.GetElementAt(info, index)); }
+			public capabilities_1_3_0.xs.doubleType First { get { return new capabilities_1_3_0.xs.doubleType(owner.GetElementFirst(info)); } }
+			public capabilities_1_3_0.xs.doubleType Last { get { return new capabilities_1_3_0.xs.doubleType(owner.GetElementLast(info)); } }
 			/// <summary>
 			/// Append adds a new child through the owner and wraps it as doubleType.
 			/// </summary>
-			public capabilities_1_3_0.xs.doubleType Append() { return new capabilities_1_3_0.xs.doubleType(ha.CreateElement(hb)); }
+			public capabilities_1_3_0.xs.doubleType Append() { return new capabilities_1_3_0.xs.doubleType(owner.CreateElement(info)); }
 		}
 	}
 }

@@ -8,16 +8,16 @@ namespace capabilities_1_3_0.wms {
 		/// A strongly-typed class for element Post.
 		/// </summary>
 		public partial class MemberElement_Post : IEnumerable {
-			WmsXml.Xml.TypeBase hm;
-			WmsXml.TypeInfo.MemberInfo hn;
+			WmsXml.Xml.TypeBase owner;
+			WmsXml.TypeInfo.MemberInfo info;
 
 			/// <summary>
 			/// Keeps the owner and member info; every access below goes back to the owner's live
 			/// XML.
 			/// </summary>
 			public MemberElement_Post(WmsXml.Xml.TypeBase owner, WmsXml.TypeInfo.MemberInfo info) {
-				hm = owner;
-				hn = info;
+				this.owner = owner;
+				this.info = info;
 			}
 
 			public PostType this[int i] {
@@ -30,12 +30,12 @@ namespace capabilities_1_3_0.wms {
 			/// Index counts only Post elements of the owner, in document order.
 			/// </summary>
 			public PostType At(int index) {
-				return new PostType(hm.GetElementAt(hn, index));
+				return new PostType(owner.GetElementAt(info, index));
 			}
 
 			public PostType First {
 				get {
-					return new PostType(hm.GetElementFirst(hn));
+					return new PostType(owner.GetElementFirst(info));
 				}
 			}
 		}

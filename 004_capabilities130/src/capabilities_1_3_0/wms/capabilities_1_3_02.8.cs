@@ -20,19 +20,19 @@ namespace capabilities_1_3_0.wms {
 
 			public int Count {
 				get {
-					return ha.CountElement(hb);
+					return owner.CountElement(info);
 				}
 			}
 
 			public void Remove() {
-				ha.RemoveElement(hb);
+				owner.RemoveElement(info);
 			}
 
 			/// <summary>
 			/// Index addresses only elements of this member, not all children of the parent node.
 			/// </summary>
 			public void RemoveAt(int index) {
-				ha.RemoveElementAt	(hb, index);
+				owner.RemoveElementAt	(info, index);
 			}
 
 			/// <summary>
@@ -40,12 +40,12 @@ namespace capabilities_1_3_0.wms {
 			/// made before enumeration starts.
 			/// </summary>
 			public IEnumerator GetEnumerator() {
-				return new capabilities_1_3_0.xs.doubleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(ha.Node, hb).GetEnumerator());
+				return new capabilities_1_3_0.xs.doubleType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
 			}
 
 			public WmsXml.Xml.Meta.Element Info {
 				get {
-					return new WmsXml.Xml.Meta.Element(hb);
+					return new WmsXml.Xml.Meta.Element(info);
 				}
 			}
 		}

@@ -15,7 +15,7 @@ namespace capabilities_1_3_0.wms {
             /// </summary>
             public PostType Last {
                 get {
-                    return new PostType(hm.GetElementLast(hn));
+                    return new PostType(owner.GetElementLast(info));
                 }
             }
             
@@ -24,7 +24,7 @@ namespace capabilities_1_3_0.wms {
             /// adds two entries rather than returning the same one.
             /// </summary>
             public PostType Append() {
-                return new PostType(hm.CreateElement(hn));
+                return new PostType(owner.CreateElement(info));
             }
             
             /// <summary>
@@ -44,7 +44,7 @@ namespace capabilities_1_3_0.wms {
             /// </summary>
             public int Count {
                 get {
-                    return hm.CountElement(hn);
+                    return owner.CountElement(info);
                 }
             }
             
@@ -53,11 +53,11 @@ namespace capabilities_1_3_0.wms {
             /// to drop a single entry.
             /// </summary>
             public void Remove() {
-                hm.RemoveElement(hn);
+                owner.RemoveElement(info);
             }
             
             public void RemoveAt(int index) {
-                hm.RemoveElementAt(hn, index);
+                owner.RemoveElementAt(info, index);
             }
             
             /// <summary>
@@ -66,12 +66,12 @@ namespace capabilities_1_3_0.wms {
             /// document, not on this wrapper.
             /// </summary>
             public System.Collections.IEnumerator GetEnumerator() {
-                return new PostType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(hm.Node, hn).GetEnumerator());
+                return new PostType.Enumerator(WmsXml.Xml.XmlTreeOperations.GetElements(owner.Node, info).GetEnumerator());
             }
             
             public WmsXml.Xml.Meta.Element Info {
                 get {
-                    return new WmsXml.Xml.Meta.Element(hn);
+                    return new WmsXml.Xml.Meta.Element(info);
                 }
             }
         }
