@@ -276,7 +276,7 @@ namespace capabilities_1_3_0
 		    			get{
 		    				// Finds the attribute and converts it through the member info on each
 		    				// read, so an edit made elsewhere shows up at once.
-		    				return (string)XmlTreeOperations.CastToString(XmlTreeOperations.FindAttribute(this._owner.Node, this._info), this._info);
+		    				return XmlTreeOperations.CastToString(XmlTreeOperations.FindAttribute(this._owner.Node, this._info), this._info);
 		    			}		    			
 		    			set{
 		    				// Writes via the member info, so the attribute name and namespace come
@@ -319,7 +319,7 @@ namespace capabilities_1_3_0
 		    		
 		    		public string Value{
 		    			get{
-		    				return (string)XmlTreeOperations.CastToString(XmlTreeOperations.FindAttribute(this._owner.Node, this._info), this._info);
+		    				return XmlTreeOperations.CastToString(XmlTreeOperations.FindAttribute(this._owner.Node, this._info), this._info);
 		    			}		    			
 		    			set{
 		    				XmlTreeOperations.SetValue(this._owner.Node, this._info, (string) value);

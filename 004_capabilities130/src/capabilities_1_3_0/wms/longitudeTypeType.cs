@@ -30,7 +30,7 @@ public class longitudeTypeType : WmsXml.Xml.TypeBase
             // The member is looked up on each get and set, so nothing is cached between calls.
             WmsXml.TypeInfo.MemberInfo unnamed = capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_wms_wmsxml_longitudeTypeType_wmsxml_unnamed];
             // CastToDouble decides what happens when the text is missing or not a number.
-            return (double)WmsXml.Xml.XmlTreeOperations.CastToDouble(this.Node, unnamed);
+            return WmsXml.Xml.XmlTreeOperations.CastToDouble(this.Node, unnamed);
         }
 
         set

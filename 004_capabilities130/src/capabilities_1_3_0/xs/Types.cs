@@ -324,7 +324,7 @@ namespace capabilities_1_3_0.xs
 				MemberInfo mi = capabilities_1_3_0_TypeInfo.binder.Members[capabilities_1_3_0_TypeInfo._wmsxml_mi_xs_wmsxml_doubleType_wmsxml_unnamed];
 				// The library call's result is cast to double; any conversion failure on
 				// non-numeric text comes from that call, not from this wrapper.
-				return (double)XmlTreeOperations.CastToDouble(this.Node, mi);
+				return XmlTreeOperations.CastToDouble(this.Node, mi);
 			}
 			set
 			{
