@@ -19,9 +19,8 @@ namespace capabilities_1_3_0
 			// _wmsxml_til_wms. The "tif" field marks the first index of a namespace and "til" the
 			// index one past its last.
 			_wmsxml_tif_wms = 0;
-			// Each type index must equal the slot it is written to in the types array below. For
-			// example latitudeType is 1 and is stored in types[1]; if the two disagree, every
-			// member that refers to the type resolves to the wrong entry.
+			// Each type is stored in the types array below at its own index, for example
+			// latitudeType at 1; every member that refers to the type finds it there.
 			_wmsxml_ti_wms_wmsxml_OperationType = _wmsxml_tif_wms;
 			_wmsxml_ti_wms_wmsxml_latitudeType = 1;
 			_wmsxml_ti_wms_wmsxml_longitudeType = 2;
@@ -546,77 +545,77 @@ namespace capabilities_1_3_0
 				new WmsXml.TypeInfo.NamespaceInfo(binder, "http://www.w3.org/1999/xlink", "http://geoserver.example/geoserver/schemas/xlink/xlink.xsd", _wmsxml_tif_xlink, _wmsxml_til_xlink),
 				new WmsXml.TypeInfo.NamespaceInfo(binder, "http://www.w3.org/2001/XMLSchema", "http://geoserver.example/geoserver/schemas/xml/XMLSchema.xsd", _wmsxml_tif_xs, _wmsxml_til_xs)
 			};
-			// The size 89 equals _wmsxml_til_xs. Every slot from 0 to 88 is filled below, and any
-			// slot left empty would be null.
-			capabilities_1_3_0_TypeInfo.types = new WmsXml.TypeInfo.TypeInfo[89];
+			// Every slot up to _wmsxml_til_xs is filled below, and any slot left empty would be
+			// null.
+			capabilities_1_3_0_TypeInfo.types = new WmsXml.TypeInfo.TypeInfo[_wmsxml_til_xs];
 			// The fourth argument is the base type index. The complex types derive from xs
 			// anyType, and a value of 0 is used where the entry has no base.
-			capabilities_1_3_0_TypeInfo.types[0] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "OperationType", _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_OperationType, _wmsxml_mil_wms_wmsxml_OperationType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_OperationType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "OperationType", _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_OperationType, _wmsxml_mil_wms_wmsxml_OperationType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
 			// latitudeType restricts double to the range -90 to 90 inclusive. For example, 90.5
 			// fails maxInclusive. The null check function means these bounds are described here,
 			// not attached to a check function.
-			capabilities_1_3_0_TypeInfo.types[1] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "latitudeType", _wmsxml_ti_xs_wmsxml_double2, _wmsxml_mif_wms_wmsxml_latitudeType, _wmsxml_mil_wms_wmsxml_latitudeType, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_latitudeType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "latitudeType", _wmsxml_ti_xs_wmsxml_double2, _wmsxml_mif_wms_wmsxml_latitudeType, _wmsxml_mil_wms_wmsxml_latitudeType, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "-90", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "90", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
 			// longitudeType restricts double to the range -180 to 180 inclusive.
-			capabilities_1_3_0_TypeInfo.types[2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "longitudeType", _wmsxml_ti_xs_wmsxml_double2, _wmsxml_mif_wms_wmsxml_longitudeType, _wmsxml_mil_wms_wmsxml_longitudeType, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_longitudeType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "longitudeType", _wmsxml_ti_xs_wmsxml_double2, _wmsxml_mif_wms_wmsxml_longitudeType, _wmsxml_mil_wms_wmsxml_longitudeType, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "-180", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "180", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
 			// The schema-level entry is named after the schema file and has base 0. Its member
 			// range gathers all the global elements.
-			capabilities_1_3_0_TypeInfo.types[3] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "capabilities_1_3_0.xsd", 0, _wmsxml_mif_wms_wmsxml_capabilities_1_3_02, _wmsxml_mil_wms_wmsxml_capabilities_1_3_02, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_capabilities_1_3_02] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, "capabilities_1_3_0.xsd", 0, _wmsxml_mif_wms_wmsxml_capabilities_1_3_02, _wmsxml_mil_wms_wmsxml_capabilities_1_3_02, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
 			// Anonymous complex types get an empty name. They are found by index, not by name.
-			capabilities_1_3_0_TypeInfo.types[4] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_AttributionType, _wmsxml_mil_wms_wmsxml_AttributionType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[5] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_OnlineResourceType, _wmsxml_mil_wms_wmsxml_OnlineResourceType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[6] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_LogoURLType, _wmsxml_mil_wms_wmsxml_LogoURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[7] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_AuthorityURLType, _wmsxml_mil_wms_wmsxml_AuthorityURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[8] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_BoundingBoxType, _wmsxml_mil_wms_wmsxml_BoundingBoxType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[9] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_CapabilityType, _wmsxml_mil_wms_wmsxml_CapabilityType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[10] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_RequestType, _wmsxml_mil_wms_wmsxml_RequestType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[11] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ExceptionType, _wmsxml_mil_wms_wmsxml_ExceptionType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[12] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_LayerType, _wmsxml_mil_wms_wmsxml_LayerType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[13] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ContactAddressType, _wmsxml_mil_wms_wmsxml_ContactAddressType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[14] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ContactInformationType, _wmsxml_mil_wms_wmsxml_ContactInformationType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[15] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ContactPersonPrimaryType, _wmsxml_mil_wms_wmsxml_ContactPersonPrimaryType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[16] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_DCPTypeType, _wmsxml_mil_wms_wmsxml_DCPTypeType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[17] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_HTTPType, _wmsxml_mil_wms_wmsxml_HTTPType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[18] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_DataURLType, _wmsxml_mil_wms_wmsxml_DataURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_AttributionType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_AttributionType, _wmsxml_mil_wms_wmsxml_AttributionType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_OnlineResourceType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_OnlineResourceType, _wmsxml_mil_wms_wmsxml_OnlineResourceType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_LogoURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_LogoURLType, _wmsxml_mil_wms_wmsxml_LogoURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_AuthorityURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_AuthorityURLType, _wmsxml_mil_wms_wmsxml_AuthorityURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_BoundingBoxType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_BoundingBoxType, _wmsxml_mil_wms_wmsxml_BoundingBoxType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_CapabilityType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_CapabilityType, _wmsxml_mil_wms_wmsxml_CapabilityType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_RequestType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_RequestType, _wmsxml_mil_wms_wmsxml_RequestType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_ExceptionType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ExceptionType, _wmsxml_mil_wms_wmsxml_ExceptionType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_LayerType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_LayerType, _wmsxml_mil_wms_wmsxml_LayerType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_ContactAddressType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ContactAddressType, _wmsxml_mil_wms_wmsxml_ContactAddressType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_ContactInformationType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ContactInformationType, _wmsxml_mil_wms_wmsxml_ContactInformationType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_ContactPersonPrimaryType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ContactPersonPrimaryType, _wmsxml_mil_wms_wmsxml_ContactPersonPrimaryType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_DCPTypeType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_DCPTypeType, _wmsxml_mil_wms_wmsxml_DCPTypeType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_HTTPType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_HTTPType, _wmsxml_mil_wms_wmsxml_HTTPType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_DataURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_DataURLType, _wmsxml_mil_wms_wmsxml_DataURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
 			// DimensionType and the other types with simple content extend stringType and format
 			// their value with the any-simple-type formatter.
-			capabilities_1_3_0_TypeInfo.types[19] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_stringType, _wmsxml_mif_wms_wmsxml_DimensionType, _wmsxml_mil_wms_wmsxml_DimensionType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[20] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_EX_GeographicBoundingBoxType, _wmsxml_mil_wms_wmsxml_EX_GeographicBoundingBoxType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_DimensionType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_stringType, _wmsxml_mif_wms_wmsxml_DimensionType, _wmsxml_mil_wms_wmsxml_DimensionType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_EX_GeographicBoundingBoxType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_EX_GeographicBoundingBoxType, _wmsxml_mil_wms_wmsxml_EX_GeographicBoundingBoxType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
 			// The longitude and latitude wrappers take DoubleFormatter, so their text is written
 			// as a double.
-			capabilities_1_3_0_TypeInfo.types[21] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, 0, _wmsxml_mif_wms_wmsxml_longitudeTypeType, _wmsxml_mil_wms_wmsxml_longitudeTypeType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
-			capabilities_1_3_0_TypeInfo.types[22] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, 0, _wmsxml_mif_wms_wmsxml_latitudeTypeType, _wmsxml_mil_wms_wmsxml_latitudeTypeType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
-			capabilities_1_3_0_TypeInfo.types[23] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_FeatureListURLType, _wmsxml_mil_wms_wmsxml_FeatureListURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[24] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_GetType, _wmsxml_mil_wms_wmsxml_GetType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[25] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_stringType, _wmsxml_mif_wms_wmsxml_IdentifierType, _wmsxml_mil_wms_wmsxml_IdentifierType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[26] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_stringType, _wmsxml_mif_wms_wmsxml_KeywordType, _wmsxml_mil_wms_wmsxml_KeywordType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[27] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_KeywordListType, _wmsxml_mil_wms_wmsxml_KeywordListType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[28] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_LegendURLType, _wmsxml_mil_wms_wmsxml_LegendURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[29] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_MetadataURLType, _wmsxml_mil_wms_wmsxml_MetadataURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[30] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_PostType, _wmsxml_mil_wms_wmsxml_PostType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[31] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ServiceType, _wmsxml_mil_wms_wmsxml_ServiceType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_longitudeTypeType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, 0, _wmsxml_mif_wms_wmsxml_longitudeTypeType, _wmsxml_mil_wms_wmsxml_longitudeTypeType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_latitudeTypeType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, 0, _wmsxml_mif_wms_wmsxml_latitudeTypeType, _wmsxml_mil_wms_wmsxml_latitudeTypeType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_FeatureListURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_FeatureListURLType, _wmsxml_mil_wms_wmsxml_FeatureListURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_GetType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_GetType, _wmsxml_mil_wms_wmsxml_GetType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_IdentifierType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_stringType, _wmsxml_mif_wms_wmsxml_IdentifierType, _wmsxml_mil_wms_wmsxml_IdentifierType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_KeywordType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_stringType, _wmsxml_mif_wms_wmsxml_KeywordType, _wmsxml_mil_wms_wmsxml_KeywordType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_KeywordListType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_KeywordListType, _wmsxml_mil_wms_wmsxml_KeywordListType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_LegendURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_LegendURLType, _wmsxml_mil_wms_wmsxml_LegendURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_MetadataURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_MetadataURLType, _wmsxml_mil_wms_wmsxml_MetadataURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_PostType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_PostType, _wmsxml_mil_wms_wmsxml_PostType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_ServiceType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_ServiceType, _wmsxml_mil_wms_wmsxml_ServiceType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
 			// NameType's text member points to NameType2, which is declared next.
-			capabilities_1_3_0_TypeInfo.types[32] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, 0, _wmsxml_mif_wms_wmsxml_NameType, _wmsxml_mil_wms_wmsxml_NameType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[33] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_wms_wmsxml_NameType2, _wmsxml_mil_wms_wmsxml_NameType2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_NameType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, 0, _wmsxml_mif_wms_wmsxml_NameType, _wmsxml_mil_wms_wmsxml_NameType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_NameType2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_wms_wmsxml_NameType2, _wmsxml_mil_wms_wmsxml_NameType2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				// The service Name may only be the string "WMS". Any other value fails the enumeration
 				// check.
 				new WmsXml.TypeInfo.FacetInfo(new WmsXml.Xml.XsValidation.FacetCheckFunc(WmsXml.Xml.XsValidation.facetCheck_string_enumeration), "enumeration", "WMS", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[34] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_StyleType, _wmsxml_mil_wms_wmsxml_StyleType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[35] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_StyleSheetURLType, _wmsxml_mil_wms_wmsxml_StyleSheetURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[36] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_StyleURLType, _wmsxml_mil_wms_wmsxml_StyleURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
-			capabilities_1_3_0_TypeInfo.types[37] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_WMS_CapabilitiesType, _wmsxml_mil_wms_wmsxml_WMS_CapabilitiesType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_StyleType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_StyleType, _wmsxml_mil_wms_wmsxml_StyleType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_StyleSheetURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_StyleSheetURLType, _wmsxml_mil_wms_wmsxml_StyleSheetURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_StyleURLType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_StyleURLType, _wmsxml_mil_wms_wmsxml_StyleURLType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_WMS_CapabilitiesType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_anyType, _wmsxml_mif_wms_wmsxml_WMS_CapabilitiesType, _wmsxml_mil_wms_wmsxml_WMS_CapabilitiesType, null, WmsXml.TypeInfo.WhitespaceType.Unknown);
 			// The xlink show attribute accepts exactly five values: new, replace, embed, other and
 			// none.
-			capabilities_1_3_0_TypeInfo.types[38] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_wms_wmsxml_showType, _wmsxml_mil_wms_wmsxml_showType, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_showType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_wms_wmsxml_showType, _wmsxml_mil_wms_wmsxml_showType, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(new WmsXml.Xml.XsValidation.FacetCheckFunc(WmsXml.Xml.XsValidation.facetCheck_string_enumeration), "enumeration", "new", 0),
 				new WmsXml.TypeInfo.FacetInfo(new WmsXml.Xml.XsValidation.FacetCheckFunc(WmsXml.Xml.XsValidation.facetCheck_string_enumeration), "enumeration", "replace", 0),
@@ -626,14 +625,14 @@ namespace capabilities_1_3_0
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
 			// The xlink actuate attribute accepts exactly four values: onLoad, onRequest, other
 			// and none.
-			capabilities_1_3_0_TypeInfo.types[39] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_wms_wmsxml_actuateType, _wmsxml_mil_wms_wmsxml_actuateType, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_wms_wmsxml_actuateType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_wms, string.Empty, _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_wms_wmsxml_actuateType, _wmsxml_mil_wms_wmsxml_actuateType, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(new WmsXml.Xml.XsValidation.FacetCheckFunc(WmsXml.Xml.XsValidation.facetCheck_string_enumeration), "enumeration", "onLoad", 0),
 				new WmsXml.TypeInfo.FacetInfo(new WmsXml.Xml.XsValidation.FacetCheckFunc(WmsXml.Xml.XsValidation.facetCheck_string_enumeration), "enumeration", "onRequest", 0),
 				new WmsXml.TypeInfo.FacetInfo(new WmsXml.Xml.XsValidation.FacetCheckFunc(WmsXml.Xml.XsValidation.facetCheck_string_enumeration), "enumeration", "other", 0),
 				new WmsXml.TypeInfo.FacetInfo(new WmsXml.Xml.XsValidation.FacetCheckFunc(WmsXml.Xml.XsValidation.facetCheck_string_enumeration), "enumeration", "none", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[40] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "ENTITIES", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_ENTITIES, _wmsxml_mil_xs_wmsxml_ENTITIES, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_ENTITIES] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "ENTITIES", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_ENTITIES, _wmsxml_mil_xs_wmsxml_ENTITIES, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				// The list types ENTITIES, IDREFS and NMTOKENS collapse whitespace and need at least
 				// one item. The last argument of 1 on minLength appears to mark the facet as applying
@@ -641,25 +640,25 @@ namespace capabilities_1_3_0
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "minLength", "1", 1)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[41] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "ENTITY", _wmsxml_ti_xs_wmsxml_NCName, _wmsxml_mif_xs_wmsxml_ENTITY, _wmsxml_mil_xs_wmsxml_ENTITY, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[42] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "ID", _wmsxml_ti_xs_wmsxml_NCName, _wmsxml_mif_xs_wmsxml_ID, _wmsxml_mil_xs_wmsxml_ID, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[43] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "IDREF", _wmsxml_ti_xs_wmsxml_NCName, _wmsxml_mif_xs_wmsxml_IDREF, _wmsxml_mil_xs_wmsxml_IDREF, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[44] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "IDREFS", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_IDREFS, _wmsxml_mil_xs_wmsxml_IDREFS, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_ENTITY] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "ENTITY", _wmsxml_ti_xs_wmsxml_NCName, _wmsxml_mif_xs_wmsxml_ENTITY, _wmsxml_mil_xs_wmsxml_ENTITY, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_ID] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "ID", _wmsxml_ti_xs_wmsxml_NCName, _wmsxml_mif_xs_wmsxml_ID, _wmsxml_mil_xs_wmsxml_ID, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_IDREF] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "IDREF", _wmsxml_ti_xs_wmsxml_NCName, _wmsxml_mif_xs_wmsxml_IDREF, _wmsxml_mil_xs_wmsxml_IDREF, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_IDREFS] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "IDREFS", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_IDREFS, _wmsxml_mil_xs_wmsxml_IDREFS, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "minLength", "1", 1)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[45] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NCName", _wmsxml_ti_xs_wmsxml_Name, _wmsxml_mif_xs_wmsxml_NCName, _wmsxml_mil_xs_wmsxml_NCName, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_NCName] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NCName", _wmsxml_ti_xs_wmsxml_Name, _wmsxml_mif_xs_wmsxml_NCName, _wmsxml_mil_xs_wmsxml_NCName, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				// NCName is a Name without colons: a name-start character, then any name characters,
 				// excluding ':'.
 				new WmsXml.TypeInfo.FacetInfo(null, "pattern", "[\\i-[:]][\\c-[:]]*", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[46] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NMTOKEN", _wmsxml_ti_xs_wmsxml_token, _wmsxml_mif_xs_wmsxml_NMTOKEN, _wmsxml_mil_xs_wmsxml_NMTOKEN, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_NMTOKEN] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NMTOKEN", _wmsxml_ti_xs_wmsxml_token, _wmsxml_mif_xs_wmsxml_NMTOKEN, _wmsxml_mil_xs_wmsxml_NMTOKEN, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "pattern", "\\c+", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[47] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NMTOKENS", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_NMTOKENS, _wmsxml_mil_xs_wmsxml_NMTOKENS, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_NMTOKENS] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NMTOKENS", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_NMTOKENS, _wmsxml_mil_xs_wmsxml_NMTOKENS, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "minLength", "1", 1),
@@ -668,175 +667,175 @@ namespace capabilities_1_3_0
 				// list. Both apply the same rule.
 				new WmsXml.TypeInfo.FacetInfo(null, "pattern", "\\c+", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[48] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NOTATION", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_NOTATION, _wmsxml_mil_xs_wmsxml_NOTATION, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_NOTATION] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "NOTATION", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_NOTATION, _wmsxml_mil_xs_wmsxml_NOTATION, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[49] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "Name", _wmsxml_ti_xs_wmsxml_token, _wmsxml_mif_xs_wmsxml_Name, _wmsxml_mil_xs_wmsxml_Name, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_Name] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "Name", _wmsxml_ti_xs_wmsxml_token, _wmsxml_mif_xs_wmsxml_Name, _wmsxml_mil_xs_wmsxml_Name, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "pattern", "\\i\\c*", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[50] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "QName", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_QName, _wmsxml_mil_xs_wmsxml_QName, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_QName] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "QName", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_QName, _wmsxml_mil_xs_wmsxml_QName, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
 			// anySimpleType and anyType are the roots of the hierarchy, so their base index is 0.
-			capabilities_1_3_0_TypeInfo.types[51] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "anySimpleType", 0, _wmsxml_mif_xs_wmsxml_anySimpleType, _wmsxml_mil_xs_wmsxml_anySimpleType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[52] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "anyType", 0, _wmsxml_mif_xs_wmsxml_anyType, _wmsxml_mil_xs_wmsxml_anyType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[53] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "anyURI", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_anyURI, _wmsxml_mil_xs_wmsxml_anyURI, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_anySimpleType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "anySimpleType", 0, _wmsxml_mif_xs_wmsxml_anySimpleType, _wmsxml_mil_xs_wmsxml_anySimpleType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_anyType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "anyType", 0, _wmsxml_mif_xs_wmsxml_anyType, _wmsxml_mil_xs_wmsxml_anyType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_anyURI] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "anyURI", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_anyURI, _wmsxml_mil_xs_wmsxml_anyURI, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[54] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "base64Binary", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_base64Binary, _wmsxml_mil_xs_wmsxml_base64Binary, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_base64Binary] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "base64Binary", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_base64Binary, _wmsxml_mil_xs_wmsxml_base64Binary, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[55] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "boolean", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_boolean, _wmsxml_mil_xs_wmsxml_boolean, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_boolean] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "boolean", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_boolean, _wmsxml_mil_xs_wmsxml_boolean, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
 			// Integer types form a chain: byte derives from short, short from int, int from long,
 			// long from integer and integer from decimal. Each step narrows the range with its own
 			// bounds.
-			capabilities_1_3_0_TypeInfo.types[56] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "byte", _wmsxml_ti_xs_wmsxml_short2, _wmsxml_mif_xs_wmsxml_byte2, _wmsxml_mil_xs_wmsxml_byte2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_byte2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "byte", _wmsxml_ti_xs_wmsxml_short2, _wmsxml_mif_xs_wmsxml_byte2, _wmsxml_mil_xs_wmsxml_byte2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "-128", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "127", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
-			capabilities_1_3_0_TypeInfo.types[57] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "date", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_date, _wmsxml_mil_xs_wmsxml_date, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_date] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "date", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_date, _wmsxml_mil_xs_wmsxml_date, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DateFormatter));
-			capabilities_1_3_0_TypeInfo.types[58] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "dateTime", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_dateTime, _wmsxml_mil_xs_wmsxml_dateTime, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_dateTime] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "dateTime", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_dateTime, _wmsxml_mil_xs_wmsxml_dateTime, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DateTimeFormatter));
-			capabilities_1_3_0_TypeInfo.types[59] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "decimal", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_decimal2, _wmsxml_mil_xs_wmsxml_decimal2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_decimal2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "decimal", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_decimal2, _wmsxml_mil_xs_wmsxml_decimal2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
-			capabilities_1_3_0_TypeInfo.types[60] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "double", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_double2, _wmsxml_mil_xs_wmsxml_double2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_double2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "double", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_double2, _wmsxml_mil_xs_wmsxml_double2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
-			capabilities_1_3_0_TypeInfo.types[61] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "duration", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_duration, _wmsxml_mil_xs_wmsxml_duration, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_duration] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "duration", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_duration, _wmsxml_mil_xs_wmsxml_duration, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DurationFormatter));
-			capabilities_1_3_0_TypeInfo.types[62] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "float", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_float2, _wmsxml_mil_xs_wmsxml_float2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_float2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "float", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_float2, _wmsxml_mil_xs_wmsxml_float2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
-			capabilities_1_3_0_TypeInfo.types[63] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gDay", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gDay, _wmsxml_mil_xs_wmsxml_gDay, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_gDay] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gDay", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gDay, _wmsxml_mil_xs_wmsxml_gDay, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.GDayFormatter));
-			capabilities_1_3_0_TypeInfo.types[64] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gMonth", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gMonth, _wmsxml_mil_xs_wmsxml_gMonth, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_gMonth] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gMonth", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gMonth, _wmsxml_mil_xs_wmsxml_gMonth, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.GMonthFormatter));
-			capabilities_1_3_0_TypeInfo.types[65] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gMonthDay", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gMonthDay, _wmsxml_mil_xs_wmsxml_gMonthDay, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_gMonthDay] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gMonthDay", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gMonthDay, _wmsxml_mil_xs_wmsxml_gMonthDay, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.GMonthDayFormatter));
-			capabilities_1_3_0_TypeInfo.types[66] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gYear", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gYear, _wmsxml_mil_xs_wmsxml_gYear, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_gYear] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gYear", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gYear, _wmsxml_mil_xs_wmsxml_gYear, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.GYearFormatter));
-			capabilities_1_3_0_TypeInfo.types[67] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gYearMonth", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gYearMonth, _wmsxml_mil_xs_wmsxml_gYearMonth, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_gYearMonth] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "gYearMonth", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_gYearMonth, _wmsxml_mil_xs_wmsxml_gYearMonth, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.GYearMonthFormatter));
-			capabilities_1_3_0_TypeInfo.types[68] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "hexBinary", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_hexBinary, _wmsxml_mil_xs_wmsxml_hexBinary, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_hexBinary] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "hexBinary", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_hexBinary, _wmsxml_mil_xs_wmsxml_hexBinary, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.HexBinaryFormatter));
-			capabilities_1_3_0_TypeInfo.types[69] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "int", _wmsxml_ti_xs_wmsxml_long2, _wmsxml_mif_xs_wmsxml_int2, _wmsxml_mil_xs_wmsxml_int2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_int2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "int", _wmsxml_ti_xs_wmsxml_long2, _wmsxml_mif_xs_wmsxml_int2, _wmsxml_mil_xs_wmsxml_int2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "-2147483648", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "2147483647", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
-			capabilities_1_3_0_TypeInfo.types[70] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "integer", _wmsxml_ti_xs_wmsxml_decimal2, _wmsxml_mif_xs_wmsxml_integer, _wmsxml_mil_xs_wmsxml_integer, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_integer] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "integer", _wmsxml_ti_xs_wmsxml_decimal2, _wmsxml_mif_xs_wmsxml_integer, _wmsxml_mil_xs_wmsxml_integer, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				// integer is decimal with no fraction digits, and an optional sign followed by one or
 				// more digits. For example "+42" is valid and "4.0" is not.
 				new WmsXml.TypeInfo.FacetInfo(null, "fractionDigits", "0", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "pattern", "[\\-+]?[0-9]+", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
-			capabilities_1_3_0_TypeInfo.types[71] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "language", _wmsxml_ti_xs_wmsxml_token, _wmsxml_mif_xs_wmsxml_language, _wmsxml_mil_xs_wmsxml_language, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_language] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "language", _wmsxml_ti_xs_wmsxml_token, _wmsxml_mif_xs_wmsxml_language, _wmsxml_mil_xs_wmsxml_language, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "pattern", "[a-zA-Z]{1,8}(-[a-zA-Z0-9]{1,8})*", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[72] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "long", _wmsxml_ti_xs_wmsxml_integer, _wmsxml_mif_xs_wmsxml_long2, _wmsxml_mil_xs_wmsxml_long2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_long2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "long", _wmsxml_ti_xs_wmsxml_integer, _wmsxml_mif_xs_wmsxml_long2, _wmsxml_mil_xs_wmsxml_long2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "-9223372036854775808", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "9223372036854775807", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
-			capabilities_1_3_0_TypeInfo.types[73] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "negativeInteger", _wmsxml_ti_xs_wmsxml_nonPositiveInteger, _wmsxml_mif_xs_wmsxml_negativeInteger, _wmsxml_mil_xs_wmsxml_negativeInteger, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_negativeInteger] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "negativeInteger", _wmsxml_ti_xs_wmsxml_nonPositiveInteger, _wmsxml_mif_xs_wmsxml_negativeInteger, _wmsxml_mil_xs_wmsxml_negativeInteger, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				// negativeInteger is nonPositiveInteger capped at -1.
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "-1", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
-			capabilities_1_3_0_TypeInfo.types[74] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "nonNegativeInteger", _wmsxml_ti_xs_wmsxml_integer, _wmsxml_mif_xs_wmsxml_nonNegativeInteger, _wmsxml_mil_xs_wmsxml_nonNegativeInteger, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_nonNegativeInteger] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "nonNegativeInteger", _wmsxml_ti_xs_wmsxml_integer, _wmsxml_mif_xs_wmsxml_nonNegativeInteger, _wmsxml_mil_xs_wmsxml_nonNegativeInteger, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "0", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
-			capabilities_1_3_0_TypeInfo.types[75] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "nonPositiveInteger", _wmsxml_ti_xs_wmsxml_integer, _wmsxml_mif_xs_wmsxml_nonPositiveInteger, _wmsxml_mil_xs_wmsxml_nonPositiveInteger, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_nonPositiveInteger] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "nonPositiveInteger", _wmsxml_ti_xs_wmsxml_integer, _wmsxml_mif_xs_wmsxml_nonPositiveInteger, _wmsxml_mil_xs_wmsxml_nonPositiveInteger, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "0", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
-			capabilities_1_3_0_TypeInfo.types[76] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "normalizedString", _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_xs_wmsxml_normalizedString, _wmsxml_mil_xs_wmsxml_normalizedString, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_normalizedString] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "normalizedString", _wmsxml_ti_xs_wmsxml_string2, _wmsxml_mif_xs_wmsxml_normalizedString, _wmsxml_mil_xs_wmsxml_normalizedString, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				// normalizedString replaces whitespace characters with spaces. token, below, also
 				// collapses runs of spaces and trims the ends.
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "replace", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Replace, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[77] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "positiveInteger", _wmsxml_ti_xs_wmsxml_nonNegativeInteger, _wmsxml_mif_xs_wmsxml_positiveInteger, _wmsxml_mil_xs_wmsxml_positiveInteger, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_positiveInteger] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "positiveInteger", _wmsxml_ti_xs_wmsxml_nonNegativeInteger, _wmsxml_mif_xs_wmsxml_positiveInteger, _wmsxml_mil_xs_wmsxml_positiveInteger, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "1", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
-			capabilities_1_3_0_TypeInfo.types[78] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "short", _wmsxml_ti_xs_wmsxml_int2, _wmsxml_mif_xs_wmsxml_short2, _wmsxml_mil_xs_wmsxml_short2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_short2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "short", _wmsxml_ti_xs_wmsxml_int2, _wmsxml_mif_xs_wmsxml_short2, _wmsxml_mil_xs_wmsxml_short2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "minInclusive", "-32768", 0),
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "32767", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
-			capabilities_1_3_0_TypeInfo.types[79] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "string", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_string2, _wmsxml_mil_xs_wmsxml_string2, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_string2] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "string", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_string2, _wmsxml_mil_xs_wmsxml_string2, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				// string preserves whitespace exactly as read.
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "preserve", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Preserve, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[80] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "time", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_time, _wmsxml_mil_xs_wmsxml_time, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_time] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "time", _wmsxml_ti_xs_wmsxml_anySimpleType, _wmsxml_mif_xs_wmsxml_time, _wmsxml_mil_xs_wmsxml_time, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.TimeFormatter));
-			capabilities_1_3_0_TypeInfo.types[81] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "token", _wmsxml_ti_xs_wmsxml_normalizedString, _wmsxml_mif_xs_wmsxml_token, _wmsxml_mil_xs_wmsxml_token, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_token] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "token", _wmsxml_ti_xs_wmsxml_normalizedString, _wmsxml_mif_xs_wmsxml_token, _wmsxml_mil_xs_wmsxml_token, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "whiteSpace", "collapse", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Collapse, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
 			// The unsigned types form a chain: unsignedByte derives from unsignedShort, then
 			// unsignedInt, then unsignedLong, then nonNegativeInteger. Each step caps only the
 			// maximum, and the minimum of 0 comes from the base.
-			capabilities_1_3_0_TypeInfo.types[82] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedByte", _wmsxml_ti_xs_wmsxml_unsignedShort, _wmsxml_mif_xs_wmsxml_unsignedByte, _wmsxml_mil_xs_wmsxml_unsignedByte, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_unsignedByte] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedByte", _wmsxml_ti_xs_wmsxml_unsignedShort, _wmsxml_mif_xs_wmsxml_unsignedByte, _wmsxml_mil_xs_wmsxml_unsignedByte, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "255", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
-			capabilities_1_3_0_TypeInfo.types[83] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedInt", _wmsxml_ti_xs_wmsxml_unsignedLong, _wmsxml_mif_xs_wmsxml_unsignedInt, _wmsxml_mil_xs_wmsxml_unsignedInt, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_unsignedInt] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedInt", _wmsxml_ti_xs_wmsxml_unsignedLong, _wmsxml_mif_xs_wmsxml_unsignedInt, _wmsxml_mil_xs_wmsxml_unsignedInt, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "4294967295", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
-			capabilities_1_3_0_TypeInfo.types[84] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedLong", _wmsxml_ti_xs_wmsxml_nonNegativeInteger, _wmsxml_mif_xs_wmsxml_unsignedLong, _wmsxml_mil_xs_wmsxml_unsignedLong, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_unsignedLong] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedLong", _wmsxml_ti_xs_wmsxml_nonNegativeInteger, _wmsxml_mif_xs_wmsxml_unsignedLong, _wmsxml_mil_xs_wmsxml_unsignedLong, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "18446744073709551615", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
-			capabilities_1_3_0_TypeInfo.types[85] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedShort", _wmsxml_ti_xs_wmsxml_unsignedInt, _wmsxml_mif_xs_wmsxml_unsignedShort, _wmsxml_mil_xs_wmsxml_unsignedShort, new WmsXml.TypeInfo.FacetInfo[]
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_unsignedShort] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, "unsignedShort", _wmsxml_ti_xs_wmsxml_unsignedInt, _wmsxml_mif_xs_wmsxml_unsignedShort, _wmsxml_mil_xs_wmsxml_unsignedShort, new WmsXml.TypeInfo.FacetInfo[]
 			{
 				new WmsXml.TypeInfo.FacetInfo(null, "maxInclusive", "65535", 0)
 			}, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.IntegerFormatter));
 			// The wrapper types have base 0 and an empty name. Their formatter has to match the
 			// content: string, decimal or double.
-			capabilities_1_3_0_TypeInfo.types[86] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, string.Empty, 0, _wmsxml_mif_xs_wmsxml_stringType, _wmsxml_mil_xs_wmsxml_stringType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
-			capabilities_1_3_0_TypeInfo.types[87] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, string.Empty, 0, _wmsxml_mif_xs_wmsxml_positiveIntegerType, _wmsxml_mil_xs_wmsxml_positiveIntegerType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
-			capabilities_1_3_0_TypeInfo.types[88] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, string.Empty, 0, _wmsxml_mif_xs_wmsxml_doubleType, _wmsxml_mil_xs_wmsxml_doubleType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_stringType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, string.Empty, 0, _wmsxml_mif_xs_wmsxml_stringType, _wmsxml_mil_xs_wmsxml_stringType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.AnySimpleTypeFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_positiveIntegerType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, string.Empty, 0, _wmsxml_mif_xs_wmsxml_positiveIntegerType, _wmsxml_mil_xs_wmsxml_positiveIntegerType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DecimalFormatter));
+			capabilities_1_3_0_TypeInfo.types[_wmsxml_ti_xs_wmsxml_doubleType] = new WmsXml.TypeInfo.TypeInfo(binder, _wmsxml_ni_xs, string.Empty, 0, _wmsxml_mif_xs_wmsxml_doubleType, _wmsxml_mil_xs_wmsxml_doubleType, null, WmsXml.TypeInfo.WhitespaceType.Unknown, new WmsXml.Xml.Xs.FormatFunc(WmsXml.Xml.Xs.DoubleFormatter));
 			// One entry per member, in the index order fixed above. Each entry gives the
 			// namespace, local name, owning type, value type, flags, minimum count and maximum
 			// count, where -1 means unbounded. Inserting or removing an entry without updating
