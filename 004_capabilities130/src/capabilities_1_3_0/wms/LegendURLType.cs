@@ -219,10 +219,7 @@ namespace capabilities_1_3_0.wms
                     // The value is written through the owner's node and member key, not through an
                     // attribute node found earlier, so setting it works the same whether or not
                     // the attribute is already present.
-                    XmlNode n = owner.Node;
-                    MemberInfo m = memberInfo;
-                    decimal val = value;
-                    XmlTreeOperations.SetValue(n, m, val);
+                    XmlTreeOperations.SetValue(owner.Node, memberInfo, value);
                 }
             }
             public bool Exists()
@@ -258,10 +255,7 @@ namespace capabilities_1_3_0.wms
                     // The value is written through the owner's node and member key, not through an
                     // attribute node found earlier, so setting it works the same whether or not
                     // the attribute is already present.
-                    XmlNode n = owner.Node;
-                    MemberInfo m = memberInfo;
-                    decimal val = value;
-                    XmlTreeOperations.SetValue(n, m, val);
+                    XmlTreeOperations.SetValue(owner.Node, memberInfo, value);
                 }
             }
             public bool Exists()
