@@ -8,7 +8,7 @@ namespace WmsXml.Xml
 	/// </summary>
 	public abstract class NodeEnumerator : IEnumerator
 	{
-		protected readonly IEnumerator enumerator;
+		private readonly IEnumerator enumerator;
 
 		protected NodeEnumerator(IEnumerator enumerator)
 		{
